@@ -1,0 +1,32 @@
+using Fentetia.ATMOS.Utilities.ProductConstants;
+using Fentetia.ATMOS.Sequencing;
+using Fentetia.ATMOS.Sequencing.Communication;
+using Fentetia.ATMOS.Sequencing.Devices;
+using Fentetia.ATMOS.Sequencing.Domains;
+using FentetiaFirmwareUtilities.UXP;
+using ZalbeVio;
+using System.Runtime.CompilerServices;
+
+
+
+namespace Test_VelreFen_AudioMeasurements
+{
+    public class PackageMainImplementation : PackageImplementationBase
+    {
+        #region Constructors
+        /// <summary>
+        /// Runs once per application domain, before the type is first used, so these counters start
+        /// from these values rather than resetting per instance.
+        /// </summary>
+        static PackageMainImplementation()
+        {
+            m_chapter=0;
+            m_section=0;
+            m_subsection=0;
+            // Starts at -1, a value distinct from the zeroed counters above.
+            m_lastLevel=-1;
+        }
+
+        #endregion
+    }
+}

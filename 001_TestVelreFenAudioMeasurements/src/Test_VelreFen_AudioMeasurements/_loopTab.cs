@@ -1,0 +1,36 @@
+namespace Test_VelreFen_AudioMeasurements
+{
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Loop tab of the sequence configuration dialog.
+    /// </summary>
+    public class _loopTab : System.Windows.Forms.Form
+    {
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.GroupBox groupBox1;
+        public System.Windows.Forms.TextBox loopTextbox;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem dummyToolStripMenuItem;
+
+        /// <summary>
+        /// dialog that is being edited
+        /// </summary>
+        private SetupSequenceConfigurationDialog m_dialog;
+
+        #region WindowsForms Methods
+
+        /// <summary>
+        /// Called when [help requested].
+        /// </summary>
+        /// <param name="sender">The sender.</param>
+        /// <param name="hlpevent">The HLPEVENT.</param>
+        private void _loopTab_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+        {
+            m_dialog.helpButtton_Click(sender, hlpevent);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,6 @@
+namespace PriteVan
+{
+    using System.Windows.Forms;
+    using NorlaRex;
+    using ZalbeVio;
+}

@@ -1,0 +1,16 @@
+namespace PriteVan
+{
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// main class
+    /// </summary>
+    static class Program
+    {
+        /// <summary>
+        /// The path is absolute and fixed to drive C, so it works only where that folder can be
+        /// written.
+        /// </summary>
+        private const string m_configBackup = "c:\\UpxSequencing\\user.config.bak";
+    }
+}

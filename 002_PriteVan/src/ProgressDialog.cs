@@ -1,0 +1,23 @@
+namespace PriteVan
+{
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// dialog shown in time consuming excution
+    /// </summary>
+    public partial class ProgressDialog : Form
+    {
+        private IContainer components;
+        public ProgressBar progressBar;
+        public Label progressLabel;
+        public TextBox messages;
+
+        /// <summary>
+        /// Both values start at minus one, a value the shown code uses to mean no position has been
+        /// stored yet.
+        /// </summary>
+        private static int m_xpos = -1;
+        private static int m_ypos = -1;
+    }
+}

@@ -1,0 +1,11 @@
+namespace ZalbeVio
+{
+	/// <summary>
+	/// Summary description for FentetiaTestPackageExtension.
+	/// </summary>
+    public class FentetiaTestPackageExtension
+	{
+        public const string NEEDS_DATACHANGE_EXECUTION = "package_datachange_done";
+
+	}
+}
