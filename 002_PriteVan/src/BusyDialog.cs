@@ -56,5 +56,18 @@ namespace PriteVan
         static BusyDialog()
         {
         }
+
+        /// <summary>
+        /// The position the widget is shown at.
+        /// </summary>
+        static public dialogPosition getPosition()
+        {
+            return m_position;
+        }
+
+        static public void setPosition(dialogPosition position)
+        {
+            m_position = position;
+        }
     }
 }

@@ -45,5 +45,40 @@ namespace PriteVan
         /// Chooses the position of the window shown while tests run.
         /// </summary>
         public ComboBox runningWinPoisition;
+
+        public ConfigurationDialog()
+        {
+            InitializeComponent();
+        }
+
+        private void selectPreviewerButton_Click(object sender, System.EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.FileName = previewerExecText.Text;
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                previewerExecText.Text = dialog.FileName;
+            }
+        }
+
+        private void selectBackupButton_Click(object sender, System.EventArgs e)
+        {
+            FolderBrowserDialog dialog = new FolderBrowserDialog();
+            dialog.SelectedPath = backupPathText.Text;
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                backupPathText.Text = dialog.SelectedPath;
+            }
+        }
+
+        private void incomleteColorPickButton_Click(object sender, System.EventArgs e)
+        {
+            ColorDialog dialog = new ColorDialog();
+            dialog.Color = selectedColorLabel.BackColor;
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                selectedColorLabel.BackColor = dialog.Color;
+            }
+        }
     }
 }

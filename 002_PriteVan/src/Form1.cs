@@ -400,5 +400,369 @@ namespace PriteVan
         /// file that contains an reporting of testcases that have been executed
         /// </summary>
         private const string m_resultsFile = "c:\\currentTestData.xml";
+
+        /// <summary>
+        /// Lays out the window, joins the report preview and takes the user's settings.
+        /// </summary>
+        public Form1()
+        {
+            InitializeComponent();
+            m_actualReporting = new PdfReporting(this);
+            PdfReportingTemplate.setMessageHandler(this);
+
+            Settings settings = Settings.Default;
+            StartPosition = FormStartPosition.Manual;
+            Size = settings.mainWindowSize;
+            Location = settings.mainWindowPosition;
+            if (settings.splitterPosition >= 0)
+            {
+                splitContainer1.SplitterDistance = settings.splitterPosition;
+            }
+
+            m_pdfPreviewer = settings.pdfPreviewer;
+            m_actualReporting.setPdfPreviewer(m_pdfPreviewer);
+            m_messagesEnabled = settings.messagesEnabled;
+            m_backupPath = settings.backupFilesPath;
+            m_backupInterval = settings.backupInterval;
+            if (settings.incompleteSelColor != 0)
+            {
+                m_incompleteSelectionColor = Color.FromArgb(settings.incompleteSelColor);
+            }
+
+            m_actualReporting.setZoom(settings.zoomScale);
+            zoomValue.Text = m_actualReporting.getZoom().ToString();
+            m_actualReporting.setPreviewPanel(panel1);
+        }
+
+        #region reporting callbacks
+
+        /// <summary>
+        /// The preview has drawn its current page.
+        /// </summary>
+        public void currentPageUpdated(PdfReporting sender, int currentPage)
+        {
+            currentPageChanged(sender, currentPage);
+        }
+
+        /// <summary>
+        /// The preview shows another page.
+        /// </summary>
+        public void currentPageChanged(PdfReporting sender, int currentPage)
+        {
+            m_currentPage = currentPage;
+            showPageFields();
+        }
+
+        /// <summary>
+        /// The report has another number of pages.
+        /// </summary>
+        public void pageCountChanged(PdfReporting sender, int pageCount)
+        {
+            m_pageCount = pageCount;
+            showPageFields();
+        }
+
+        /// <summary>
+        /// Writes the page fields of the toolbar, on the window's thread.
+        /// </summary>
+        private void showPageFields()
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new MethodInvoker(showPageFields));
+                return;
+            }
+
+            currentPage.Text = m_currentPage.ToString();
+            pageCount.Text = m_pageCount.ToString();
+        }
+
+        /// <summary>
+        /// Stores the progress; the dialog timer shows it.
+        /// </summary>
+        public void progressState(string title, int actual, int max, string messages)
+        {
+            m_progressTitle = title;
+            m_currentProgressValue = actual;
+            m_maxProgressValue = max;
+            if (!String.IsNullOrEmpty(messages))
+            {
+                lock (m_progressMessages)
+                {
+                    m_progressMessages.Add(messages);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Shows or hides the progress dialog at the next timer tick; showing starts with no
+        /// messages.
+        /// </summary>
+        public void progressVisible(bool visible)
+        {
+            if (visible)
+            {
+                lock (m_progressMessages)
+                {
+                    m_progressMessages.Clear();
+                }
+            }
+
+            m_progressVisible = visible;
+        }
+
+        /// <summary>
+        /// Shows a message box when messages are enabled.
+        /// </summary>
+        public void createMessage(string text)
+        {
+            if (!m_messagesEnabled)
+            {
+                return;
+            }
+
+            if (InvokeRequired)
+            {
+                BeginInvoke(new MethodInvoker(delegate { createMessage(text); }));
+                return;
+            }
+
+            MessageBox.Show(this, text, Text);
+        }
+
+        /// <summary>
+        /// Shows, updates and hides the progress dialog from the progress fields.
+        /// </summary>
+        private void dialogTimer_Tick(object sender, EventArgs e)
+        {
+            if (!m_progressVisible)
+            {
+                if (m_progressDialog != null)
+                {
+                    m_progressDialog.Close();
+                    m_progressDialog = null;
+                }
+
+                return;
+            }
+
+            if (m_progressDialog == null)
+            {
+                m_progressDialog = new ProgressDialog();
+                m_progressDialog.Show(this);
+            }
+
+            m_progressDialog.progressLabel.Text = m_progressTitle;
+            m_progressDialog.progressBar.Maximum = Math.Max(m_maxProgressValue, 1);
+            m_progressDialog.progressBar.Value = Math.Min(m_currentProgressValue, m_progressDialog.progressBar.Maximum);
+            lock (m_progressMessages)
+            {
+                if (m_progressDialog.messages.Lines.Length != m_progressMessages.Count)
+                {
+                    m_progressDialog.messages.Lines = (string[])m_progressMessages.ToArray(typeof(string));
+                }
+            }
+        }
+
+        #endregion
+
+        #region toolbar and menu
+
+        /// <summary>
+        /// Loads a report template file into the preview.
+        /// </summary>
+        private void openButton_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Report templates (*.txt)|*.txt|All files (*.*)|*.*";
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                m_actualReporting.setReportTemplate(System.IO.Path.GetDirectoryName(dialog.FileName), System.IO.Path.GetFileName(dialog.FileName));
+            }
+        }
+
+        /// <summary>
+        /// Writes the report to a PDF file the user names, in the background while the
+        /// progress dialog is shown.
+        /// </summary>
+        private void printButton_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "PDF files (*.pdf)|*.pdf";
+            dialog.FileName = m_reportFile;
+            if (dialog.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+
+            m_reportFile = dialog.FileName;
+            progressVisible(true);
+            Thread worker = new Thread(delegate()
+            {
+                try
+                {
+                    m_actualReporting.createPdfReport(m_reportFile);
+                }
+                catch (Exception ex)
+                {
+                    createMessage("The report was not written: " + ex.Message);
+                }
+
+                progressVisible(false);
+            });
+            worker.IsBackground = true;
+            worker.Start();
+        }
+
+        private void firstButton_Click(object sender, EventArgs e)
+        {
+            m_actualReporting.showFirstPage();
+        }
+
+        private void prevButton_Click(object sender, EventArgs e)
+        {
+            m_actualReporting.showPreviousPage();
+        }
+
+        private void nextButton_Click(object sender, EventArgs e)
+        {
+            m_actualReporting.showNextPage();
+        }
+
+        private void lastButton_Click(object sender, EventArgs e)
+        {
+            m_actualReporting.showLastPage();
+        }
+
+        /// <summary>
+        /// Enter in the page box shows that page.
+        /// </summary>
+        private void currentPage_KeyDown(object sender, KeyEventArgs e)
+        {
+            int page;
+            if (e.KeyCode == Keys.Enter && int.TryParse(currentPage.Text, out page))
+            {
+                m_actualReporting.showPage(page);
+                showPageFields();
+            }
+        }
+
+        private void zoomInButton_Click(object sender, EventArgs e)
+        {
+            setZoom(m_actualReporting.getZoom() + 10);
+        }
+
+        private void zoomOutButton_Click(object sender, EventArgs e)
+        {
+            setZoom(m_actualReporting.getZoom() - 10);
+        }
+
+        /// <summary>
+        /// Enter in the zoom box sets that zoom.
+        /// </summary>
+        private void zoomValue_KeyDown(object sender, KeyEventArgs e)
+        {
+            int zoom;
+            if (e.KeyCode == Keys.Enter && int.TryParse(zoomValue.Text, out zoom))
+            {
+                setZoom(zoom);
+            }
+        }
+
+        private void setZoom(int zoom)
+        {
+            m_actualReporting.setZoom(zoom);
+            zoomValue.Text = m_actualReporting.getZoom().ToString();
+        }
+
+        /// <summary>
+        /// Opens the settings dialog filled from the current values.
+        /// </summary>
+        private void settingsButton_Click(object sender, EventArgs e)
+        {
+            ConfigurationDialog dialog = new ConfigurationDialog();
+            dialog.previewerExecText.Text = m_pdfPreviewer;
+            dialog.messagesEnabled.Checked = m_messagesEnabled;
+            dialog.backupPathText.Text = m_backupPath;
+            dialog.backupIntervalText.Text = m_backupInterval.ToString();
+            dialog.selectedColorLabel.BackColor = m_incompleteSelectionColor;
+            dialog.dialogOpacity.Value = Settings.Default.packageDialogOpacity;
+            dialog.runningWinPoisition.SelectedIndex = (int)BusyDialog.getPosition();
+            dialog.FormClosing += new FormClosingEventHandler(configurationDialog_FormClosing);
+            dialog.ShowDialog(this);
+        }
+
+        /// <summary>
+        /// On OK reads the values back; a backup interval that is not a number keeps the
+        /// dialog open.
+        /// </summary>
+        private void configurationDialog_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            ConfigurationDialog dialog = (ConfigurationDialog)sender;
+            if (dialog.DialogResult != DialogResult.OK)
+            {
+                return;
+            }
+
+            int interval;
+            if (!int.TryParse(dialog.backupIntervalText.Text, out interval))
+            {
+                MessageBox.Show(dialog, "The backup interval must be a number.", Text);
+                e.Cancel = true;
+                return;
+            }
+
+            m_pdfPreviewer = dialog.previewerExecText.Text;
+            m_actualReporting.setPdfPreviewer(m_pdfPreviewer);
+            m_messagesEnabled = dialog.messagesEnabled.Checked;
+            m_backupPath = dialog.backupPathText.Text;
+            m_backupInterval = interval;
+            m_incompleteSelectionColor = dialog.selectedColorLabel.BackColor;
+            BusyDialog.setPosition((BusyDialog.dialogPosition)dialog.runningWinPoisition.SelectedIndex);
+
+            Settings settings = Settings.Default;
+            settings.pdfPreviewer = m_pdfPreviewer;
+            settings.messagesEnabled = m_messagesEnabled;
+            settings.backupFilesPath = m_backupPath;
+            settings.backupInterval = m_backupInterval;
+            settings.incompleteSelColor = m_incompleteSelectionColor.ToArgb();
+            settings.packageDialogOpacity = (int)dialog.dialogOpacity.Value;
+            settings.Save();
+        }
+
+        private void quitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this, Application.ProductName + " " + Application.ProductVersion, "About");
+        }
+
+        private void helpButton_Click(object sender, EventArgs e)
+        {
+            HelpSystem.showContents();
+        }
+
+        /// <summary>
+        /// Saves the window's size, position, splitter and zoom.
+        /// </summary>
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Settings settings = Settings.Default;
+            if (WindowState == FormWindowState.Normal)
+            {
+                settings.mainWindowSize = Size;
+                settings.mainWindowPosition = Location;
+            }
+
+            settings.splitterPosition = splitContainer1.SplitterDistance;
+            settings.zoomScale = m_actualReporting.getZoom();
+            settings.Save();
+            m_appRunning = false;
+        }
+
+        #endregion
    }
 }

@@ -12,5 +12,15 @@ namespace PriteVan
         /// written.
         /// </summary>
         private const string m_configBackup = "c:\\UpxSequencing\\user.config.bak";
+
+        /// <summary>
+        /// The main entry point of the application.
+        /// </summary>
+        [System.STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new Form1());
+        }
     }
 }

@@ -1,6 +1,7 @@
 namespace PriteVan
 {
     using System.ComponentModel;
+    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
@@ -19,5 +20,24 @@ namespace PriteVan
         /// </summary>
         private static int m_xpos = -1;
         private static int m_ypos = -1;
+
+        /// <summary>
+        /// The dialog comes back where it was last.
+        /// </summary>
+        public ProgressDialog()
+        {
+            InitializeComponent();
+            if (m_xpos >= 0)
+            {
+                StartPosition = FormStartPosition.Manual;
+                Location = new Point(m_xpos, m_ypos);
+            }
+        }
+
+        private void ProgressDialog_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            m_xpos = Location.X;
+            m_ypos = Location.Y;
+        }
     }
 }

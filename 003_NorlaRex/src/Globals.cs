@@ -18,6 +18,23 @@ namespace NorlaRex {
         {
         }
 
+        /// <summary>
+        /// Sets the handler that receives the reporting's messages; null removes it.
+        /// </summary>
+        public static void setMessageHandler(IMessageHandler handler)
+        {
+            m_handler=handler;
+        }
+
+        /// <summary>
+        /// Tells the handler a message, if one is set.
+        /// </summary>
+        public static void createMessage(string text)
+        {
+            if (m_handler!=null)
+                m_handler.createMessage(text);
+        }
+
         private enum packageContentIds : int
         {
             REPORT_CONTAINER_HEADER  = 0x7942E064,//2036493412

@@ -1,6 +1,8 @@
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using dbAutoTrack.PDFWriter;
+using dbAutoTrack.PDFWriter.Graphics;
 
 namespace NorlaRex {
     /// <summary>
@@ -53,5 +55,118 @@ namespace NorlaRex {
         private string							m_itemAttributes;
 
         private int								m_currentPageNumber;
+
+        /// <summary>
+        /// Hands the report's callbacks to the item; containers hand them on to their children.
+        /// </summary>
+        public virtual void setEventsInterface(IPdfCreatingPdfEvents eventsInterface)
+        {
+            m_eventsInterface=eventsInterface;
+        }
+
+        protected IPdfCreatingPdfEvents getEventsInterface()
+        {
+            return m_eventsInterface;
+        }
+
+        /// <summary>
+        /// The test id the item is bound to, or null.
+        /// </summary>
+        public void setItemAttributes(string attributes)
+        {
+            m_itemAttributes=attributes;
+        }
+
+        public string getItemAttributes()
+        {
+            return m_itemAttributes;
+        }
+
+        public virtual int getHeight()
+        {
+            return 0;
+        }
+
+        public virtual int getWidth()
+        {
+            return 0;
+        }
+
+        public virtual void paintItemForPreview(ref Graphics g,int x, int y, int w, int h)
+        {
+        }
+
+        public virtual void paintItemForPdf(ref PDFGraphics g, int x, int y, int w, int h)
+        {
+        }
+
+        public virtual bool containsItem(IPdfReportingItem item)
+        {
+            return item==this;
+        }
+
+        public virtual void setCurrentPageNumber(int pageNo)
+        {
+            m_currentPageNumber=pageNo;
+        }
+
+        public int getCurrentPageNumber()
+        {
+            return m_currentPageNumber;
+        }
+
+        public virtual bool setReportingData(ref DataRow currentRow)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The text with the report's tokens replaced; unchanged while the item has no report.
+        /// </summary>
+        protected string replaceTokens(string text)
+        {
+            return m_eventsInterface==null ? text : m_eventsInterface.replaceTokens(text);
+        }
+
+        /// <summary>
+        /// Line height of a font size, the same in preview and PDF.
+        /// </summary>
+        protected static int lineHeight(int fontsize)
+        {
+            return fontsize+fontsize/4+1;
+        }
+
+        /// <summary>
+        /// Preview fonts are sized in pixels, because the preview draws one pixel per point
+        /// before scaling.
+        /// </summary>
+        protected static Font createDisplayFont(int fontsize, FontStyle style)
+        {
+            return new Font("Arial", fontsize, style, GraphicsUnit.Pixel);
+        }
+
+        /// <summary>
+        /// Draws one line aligned within x to x+w in the preview.
+        /// </summary>
+        protected static void drawText(Graphics g, string text, Font font, Brush brush, int x, int y, int w, StringAlignment alignment)
+        {
+            StringFormat format=new StringFormat(StringFormatFlags.NoWrap);
+            format.Alignment=alignment;
+            g.DrawString(text, font, brush, new RectangleF(x, y, w, font.Size*2), format);
+        }
+
+        /// <summary>
+        /// Draws one line aligned within x to x+w in the PDF.
+        /// </summary>
+        protected static void drawText(PDFGraphics g, string text, PDFFont font, PDFColor color, int x, int y, int w, StringAlignment alignment)
+        {
+            double left=x;
+            if (alignment!=StringAlignment.Near)
+            {
+                double free=w-g.MeasureString(text, font);
+                left+=alignment==StringAlignment.Center ? free/2 : free;
+            }
+            g.DrawString(text, font, color, left, y);
+        }
     }
 }

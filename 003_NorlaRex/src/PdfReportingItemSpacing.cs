@@ -10,5 +10,15 @@ namespace NorlaRex {
         /// Blank vertical space this item adds to the layout.
         /// </summary>
         private double m_spacing;
+
+        public PdfReportingItemSpacing(double spacing)
+        {
+            m_spacing=spacing;
+        }
+
+        public override int getHeight()
+        {
+            return (int)m_spacing;
+        }
     }
 }

@@ -37,5 +37,21 @@ namespace ZalbeVio
 
 
 		#endregion
+
+		/// <summary>
+		/// Shows the contents of the help file.
+		/// </summary>
+		public static void showContents()
+		{
+			HtmlHelpW(GetDesktopWindow(), m_helpfile, HH_DISPLAY_TOC, 0);
+		}
+
+		/// <summary>
+		/// Shows the topic of a help id, a page of that name in the help file.
+		/// </summary>
+		public static void showHelp(string helpId)
+		{
+			HtmlHelpW(GetDesktopWindow(), m_helpfile + "::/" + helpId + ".htm", HH_DISPLAY_TOPIC, 0);
+		}
 	}
 }

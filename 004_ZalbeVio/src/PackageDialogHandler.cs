@@ -56,5 +56,23 @@ namespace ZalbeVio
             eCtrlToValue
         }
 
+        /// <summary>
+        /// Registers the package dialog that the firmware's activation is forwarded to; null
+        /// ends it.
+        /// </summary>
+        static public void registerFirmwareHandler(IFirmwareInteraction handler)
+        {
+            m_firmwareHandler = handler;
+        }
+
+        /// <summary>
+        /// Forwards the firmware's activation to the registered dialog, if there is one.
+        /// </summary>
+        static public void firmwareActivated()
+        {
+            if (m_firmwareHandler != null)
+                m_firmwareHandler.sequenzerActivated();
+        }
+
 	}
 }

@@ -5,13 +5,12 @@ namespace Test_VelreFen_AudioMeasurements
     using System.Windows.Forms;
     using ZalbeVio;
 
-    using UPxSequencingUtilities;
 
 
     /// <summary>
     /// Summary description for InputDialog.
     /// </summary>
-    public class InputDialog : System.Windows.Forms.Form
+    public partial class InputDialog : System.Windows.Forms.Form
     {
         private string m_searchpath = null;
         private ToolStripMenuItem m_referencesMenu = null;
@@ -31,5 +30,10 @@ namespace Test_VelreFen_AudioMeasurements
         private System.Windows.Forms.ToolStripMenuItem copyAllToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pasteToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator1;
+
+        public InputDialog()
+        {
+            InitializeComponent();
+        }
     }
 }

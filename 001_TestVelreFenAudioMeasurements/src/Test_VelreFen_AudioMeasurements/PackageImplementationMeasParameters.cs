@@ -1,5 +1,4 @@
 using System;
-using Upstream_NEWplus;
 using System.Windows.Forms;
 
 namespace Test_VelreFen_AudioMeasurements
@@ -741,6 +740,22 @@ namespace Test_VelreFen_AudioMeasurements
 			public string m_paramId;
 			public string m_paramArgs;
 			public string m_paramTooltip;
+
+			public paramDescription(string title, string id, string args, string tooltip)
+			{
+				m_paramTitle = title;
+				m_paramId = id;
+				m_paramArgs = args;
+				m_paramTooltip = tooltip;
+			}
+		}
+
+		/// <summary>
+		/// The parameters that a parameters step can select.
+		/// </summary>
+		public static paramDescription[] getParameterDescriptions()
+		{
+			return m_measParameters;
 		}
 	}
 }

@@ -3,9 +3,6 @@ namespace Test_VelreFen_AudioMeasurements
     using System;
     using System.Windows.Forms;
     using ZalbeVio;
-    using UPxSequencingAPI;
-    using UPxSequencingPdfReporting;
-    using UPxSequencingUtilities;
 
     /// <summary>
     /// This is the actual implementation of thePackageMeasurementsBase class
@@ -36,6 +33,22 @@ namespace Test_VelreFen_AudioMeasurements
             /// Tooltip.
             /// </summary>
             public string m_resultTooltip;
+
+            public resultDescription(string title, string id, string args, string tooltip)
+            {
+                m_resultTitle = title;
+                m_resultId = id;
+                m_resultArgs = args;
+                m_resultTooltip = tooltip;
+            }
+        }
+
+        /// <summary>
+        /// The results that a results step can select.
+        /// </summary>
+        public static resultDescription[] getResultDescriptions()
+        {
+            return m_results;
         }
 
         /// <summary>

@@ -1,9 +1,3 @@
-using Fentetia.ATMOS.Utilities.ProductConstants;
-using Fentetia.ATMOS.Sequencing;
-using Fentetia.ATMOS.Sequencing.Communication;
-using Fentetia.ATMOS.Sequencing.Devices;
-using Fentetia.ATMOS.Sequencing.Domains;
-using FentetiaFirmwareUtilities.UXP;
 using ZalbeVio;
 using System.Runtime.CompilerServices;
 
@@ -13,6 +7,14 @@ namespace Test_VelreFen_AudioMeasurements
 {
     public class PackageMainImplementation : PackageImplementationBase
     {
+        /// <summary>
+        /// Numbers of the current chapter, section and subsection, and the level numbered last.
+        /// </summary>
+        private static int m_chapter;
+        private static int m_section;
+        private static int m_subsection;
+        private static int m_lastLevel;
+
         #region Constructors
         /// <summary>
         /// Runs once per application domain, before the type is first used, so these counters start

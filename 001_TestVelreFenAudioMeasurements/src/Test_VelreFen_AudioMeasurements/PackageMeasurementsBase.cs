@@ -1,4 +1,3 @@
-using UPxSequencingUtilities;
 
 namespace Test_VelreFen_AudioMeasurements
 {

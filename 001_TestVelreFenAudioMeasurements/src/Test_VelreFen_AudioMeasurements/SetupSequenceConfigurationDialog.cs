@@ -5,23 +5,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using Fentetia.ATMOS.Sequencing;
-using Fentetia.ATMOS.Sequencing.Devices;
-using Fentetia.ATMOS.Sequencing.Powermeter;
-using Fentetia.ATMOS.Sequencing.SignalGenerators;
-using Fentetia.ATMOS.Sequencing.Analyzers;
-using Fentetia.ATMOS.Sequencing.Amplifiers;
-using Fentetia.ATMOS.Testing.Measurement;
-using Fentetia.ATMOS.Testing.Utilities;
 using ZalbeVio;
-using ZalbeVio.Reporting;
-using ZalbeVio.Elements;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using RemoteInterface.Communication;
 using System.Drawing.Printing;
 using System.Threading;
 
@@ -460,6 +450,582 @@ namespace Test_VelreFen_AudioMeasurements
         private _remoteTab m_remoteTab;
         private _loopTab m_loopTab;
         private Hashtable tabPanels;
+        #endregion
+
+        #region plan editor
+
+        /// <summary>
+        /// Creates the editor with an empty plan, and the tab of each step type.
+        /// </summary>
+        public SetupSequenceConfigurationDialog()
+        {
+            InitializeComponent();
+            m_sequenceTypes = new Hashtable();
+            m_sequenceTitles = new Hashtable();
+            m_sequenceDescription = new Hashtable();
+            m_sequenceProperties = new Hashtable();
+            m_sequenceComments = new Hashtable();
+            m_copyItemIndex = -1;
+            m_currentHelpContext = HELP_BUTTON_EDIT;
+
+            m_sectionTab = new _sectionTab(this);
+            m_measTab = new _measSetupTab(this);
+            m_paramsTab = new _parametersTab(this);
+            m_resultsTab = new _resultsTab(this);
+            m_messageTab = new _messageTab(this);
+            m_dataTab = new _dataTab(this);
+            m_remoteTab = new _remoteTab(this);
+            m_loopTab = new _loopTab(this);
+            object[] typeTabs = {
+                SECTION_TYPE_ID, m_sectionTab, SETUP_TYPE_ID, m_measTab, LOAD_TYPE_ID, m_measTab,
+                MEAS_TYPE_ID, m_measTab, PARAMETERS_TYPE_ID, m_paramsTab, RESULTS_TYPE_ID, m_resultsTab,
+                MESSAGE_TYPE_ID, m_messageTab, DATA_TYPE_ID, m_dataTab, REMOTE_TYPE_ID, m_remoteTab,
+                LOOP_TYPE_ID, m_loopTab, ENDLOOP_TYPE_ID, m_loopTab, STEP_TYPE_ID, m_loopTab };
+            tabPanels = new Hashtable();
+            for (int i = 0; i < typeTabs.Length; i += 2)
+            {
+                Form tab = (Form)typeTabs[i + 1];
+                tabPanels[typeTabs[i]] = tab;
+                if (!tabPanel.Controls.Contains(tab))
+                {
+                    tab.TopLevel = false;
+                    tab.FormBorderStyle = FormBorderStyle.None;
+                    tab.Dock = DockStyle.Fill;
+                    tabPanel.Controls.Add(tab);
+                }
+
+                ToolStripItem item = addContextMenuStrip1.Items.Add((string)typeTabs[i]);
+                item.Tag = typeTabs[i];
+                item.Click += new EventHandler(addTypeItem_Click);
+            }
+
+            newPlan();
+        }
+
+        /// <summary>
+        /// The firmware's activation brings the open dialog to the front.
+        /// </summary>
+        public void sequenzerActivated()
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new MethodInvoker(sequenzerActivated));
+                return;
+            }
+
+            Activate();
+            BringToFront();
+        }
+
+        /// <summary>
+        /// Shows the help of the selected step, or of the action in use; the tabs call it on F1.
+        /// </summary>
+        public void helpButtton_Click(object sender, EventArgs e)
+        {
+            if (e is HelpEventArgs)
+            {
+                ((HelpEventArgs)e).Handled = true;
+            }
+
+            HelpSystem.showHelp(m_currentHelpContext);
+        }
+
+        private void SetupSequenceConfigurationDialog_Load(object sender, EventArgs e)
+        {
+            PackageDialogHandler.registerFirmwareHandler(this);
+        }
+
+        private void SetupSequenceConfigurationDialog_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            PackageDialogHandler.registerFirmwareHandler(null);
+        }
+
+        private void newButt_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_NEW;
+            newPlan();
+        }
+
+        private void openButt_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_OPEN;
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Test plans (*.plan)|*.plan|All files (*.*)|*.*";
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                openPlan(dialog.FileName);
+            }
+        }
+
+        private void saveButt_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_SAVE;
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "Test plans (*.plan)|*.plan|All files (*.*)|*.*";
+            dialog.FileName = m_currentPlan;
+            if (dialog.ShowDialog(this) == DialogResult.OK)
+            {
+                savePlan(dialog.FileName);
+            }
+        }
+
+        /// <summary>
+        /// Offers the step types to add.
+        /// </summary>
+        private void addSequenceButt_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_ADD;
+            addContextMenuStrip1.Show(addSequenceButt, new Point(0, addSequenceButt.Height));
+        }
+
+        private void addTypeItem_Click(object sender, EventArgs e)
+        {
+            string type = (string)((ToolStripItem)sender).Tag;
+            string id = newId(type);
+            m_sequenceTypes[id] = type;
+            m_sequenceTitles[id] = id;
+            m_sequenceDescription[id] = "";
+            m_sequenceProperties[id] = "";
+            m_sequenceComments[id] = "";
+            insertStep(id);
+        }
+
+        private void deleteSequenceButt_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_DEL;
+            int index = sequenceList.SelectedIndex;
+            if (index < 0)
+            {
+                return;
+            }
+
+            string id = (string)sequenceList.Items[index];
+            m_sequenceTypes.Remove(id);
+            m_sequenceTitles.Remove(id);
+            m_sequenceDescription.Remove(id);
+            m_sequenceProperties.Remove(id);
+            m_sequenceComments.Remove(id);
+            m_currentid = null;
+            m_ignoreEvents = true;
+            sequenceList.Items.RemoveAt(index);
+            sequenceList.SelectedIndex = Math.Min(index, sequenceList.Items.Count - 1);
+            m_ignoreEvents = false;
+            showStep();
+        }
+
+        private void renameButt_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_REN;
+            if (m_currentid == null)
+            {
+                return;
+            }
+
+            InputDialog dialog = new InputDialog();
+            dialog.descriptionLabel.Text = "Name of the step";
+            dialog.inputText.Text = (string)m_sequenceTitles[m_currentid];
+            if (dialog.ShowDialog(this) == DialogResult.OK && dialog.inputText.Text.Length > 0)
+            {
+                m_sequenceTitles[m_currentid] = dialog.inputText.Text;
+                sequenceList.Invalidate();
+            }
+        }
+
+        private void moveSequenceUpButt_Click(object sender, EventArgs e)
+        {
+            moveStep(-1);
+        }
+
+        private void moveSequenceDownButt_Click(object sender, EventArgs e)
+        {
+            moveStep(1);
+        }
+
+        private void copyItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_EDIT;
+            if (m_currentid == null)
+            {
+                return;
+            }
+
+            storeCurrentStep();
+            m_copyItemIndex = sequenceList.SelectedIndex;
+            m_copyItemType = (string)m_sequenceTypes[m_currentid];
+            m_copyTitle = (string)m_sequenceTitles[m_currentid];
+            m_copyDescs = (string)m_sequenceDescription[m_currentid];
+            m_copyProps = (string)m_sequenceProperties[m_currentid];
+            m_copyComments = (string)m_sequenceComments[m_currentid];
+        }
+
+        /// <summary>
+        /// Inserts a new step with the copied values after the selected one.
+        /// </summary>
+        private void pasteItemToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            m_currentHelpContext = HELP_BUTTON_EDIT;
+            if (m_copyItemIndex < 0)
+            {
+                return;
+            }
+
+            string id = newId(m_copyItemType);
+            m_sequenceTypes[id] = m_copyItemType;
+            m_sequenceTitles[id] = m_copyTitle;
+            m_sequenceDescription[id] = m_copyDescs;
+            m_sequenceProperties[id] = m_copyProps;
+            m_sequenceComments[id] = m_copyComments;
+            insertStep(id);
+        }
+
+        private void commentBox_TextChanged(object sender, EventArgs e)
+        {
+            if (!m_ignoreEvents && m_currentid != null)
+            {
+                m_currentHelpContext = HELP_BUTTON_COMMENT;
+                m_sequenceComments[m_currentid] = commentBox.Text;
+            }
+        }
+
+        private void sequenceList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!m_ignoreEvents)
+            {
+                storeCurrentStep();
+                showStep();
+            }
+        }
+
+        /// <summary>
+        /// Draws a step's name and type, indented below its section.
+        /// </summary>
+        private void sequenceList_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < sequenceList.Items.Count)
+            {
+                string id = (string)sequenceList.Items[e.Index];
+                using (Brush brush = new SolidBrush(e.ForeColor))
+                {
+                    e.Graphics.DrawString(m_sequenceTitles[id] + " (" + m_sequenceTypes[id] + ")", e.Font, brush,
+                        e.Bounds.X + 14 * depthOf(e.Index), e.Bounds.Y + 1);
+                }
+            }
+
+            e.DrawFocusRectangle();
+        }
+
+        private void newPlan()
+        {
+            m_currentid = null;
+            m_ignoreEvents = true;
+            sequenceList.Items.Clear();
+            m_ignoreEvents = false;
+            m_sequenceTypes.Clear();
+            m_sequenceTitles.Clear();
+            m_sequenceDescription.Clear();
+            m_sequenceProperties.Clear();
+            m_sequenceComments.Clear();
+            m_currentPlan = null;
+            currentTestPlanLab.Text = "New plan";
+            showStep();
+        }
+
+        /// <summary>
+        /// Reads a plan file: steps separated by SEQ_DELIM, their fields by ELEM_DELIM.
+        /// </summary>
+        private void openPlan(string filename)
+        {
+            newPlan();
+            foreach (string step in File.ReadAllText(filename).Split(new string[] { SEQ_DELIM }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] fields = step.Split(new string[] { ELEM_DELIM }, StringSplitOptions.None);
+                if (fields.Length <= SEQUENCE_PARENTID_IDX)
+                {
+                    continue;
+                }
+
+                string id = fields[SEQUENCE_REFID_IDX];
+                m_sequenceTitles[id] = fields[SEQUENCE_NAME_IDX];
+                m_sequenceDescription[id] = fields[SEQUENCE_PARAMETERS_IDX];
+                m_sequenceProperties[id] = fields[SEQUENCE_PROPERTIES_IDX];
+                m_sequenceComments[id] = fields[SEQUENCE_COMMENTS_IDX];
+                m_sequenceTypes[id] = fields[SEQUENCE_TYPE_IDX];
+                sequenceList.Items.Add(id);
+            }
+
+            m_currentPlan = filename;
+            currentTestPlanLab.Text = Path.GetFileName(filename);
+            if (sequenceList.Items.Count > 0)
+            {
+                sequenceList.SelectedIndex = 0;
+            }
+        }
+
+        /// <summary>
+        /// Writes the plan, each step with the id of the section it belongs to.
+        /// </summary>
+        private void savePlan(string filename)
+        {
+            storeCurrentStep();
+            string[] steps = new string[sequenceList.Items.Count];
+            for (int i = 0; i < steps.Length; i++)
+            {
+                string id = (string)sequenceList.Items[i];
+                string[] fields = new string[SEQUENCE_PARENTID_IDX + 1];
+                fields[SEQUENCE_NAME_IDX] = (string)m_sequenceTitles[id];
+                fields[SEQUENCE_PARAMETERS_IDX] = (string)m_sequenceDescription[id];
+                fields[SEQUENCE_PROPERTIES_IDX] = (string)m_sequenceProperties[id];
+                fields[SEQUENCE_COMMENTS_IDX] = (string)m_sequenceComments[id];
+                fields[SEQUENCE_REFID_IDX] = id;
+                fields[SEQUENCE_TYPE_IDX] = (string)m_sequenceTypes[id];
+                fields[SEQUENCE_PARENTID_IDX] = parentOf(i);
+                steps[i] = string.Join(ELEM_DELIM, fields);
+            }
+
+            File.WriteAllText(filename, string.Join(SEQ_DELIM, steps));
+            m_currentPlan = filename;
+            currentTestPlanLab.Text = Path.GetFileName(filename);
+        }
+
+        /// <summary>
+        /// Puts a new step after the selected one, or at the end, and selects it.
+        /// </summary>
+        private void insertStep(string id)
+        {
+            int index = sequenceList.SelectedIndex < 0 ? sequenceList.Items.Count : sequenceList.SelectedIndex + 1;
+            m_ignoreEvents = true;
+            sequenceList.Items.Insert(index, id);
+            m_ignoreEvents = false;
+            sequenceList.SelectedIndex = index;
+        }
+
+        private void moveStep(int offset)
+        {
+            m_currentHelpContext = HELP_BUTTON_MOVE;
+            int index = sequenceList.SelectedIndex;
+            if (index < 0 || index + offset < 0 || index + offset >= sequenceList.Items.Count)
+            {
+                return;
+            }
+
+            object id = sequenceList.Items[index];
+            m_ignoreEvents = true;
+            sequenceList.Items.RemoveAt(index);
+            sequenceList.Items.Insert(index + offset, id);
+            sequenceList.SelectedIndex = index + offset;
+            m_ignoreEvents = false;
+            m_currentListIx = index + offset;
+        }
+
+        /// <summary>
+        /// A reference id not in the plan yet: the type and a number.
+        /// </summary>
+        private string newId(string type)
+        {
+            int number = 1;
+            while (m_sequenceTypes.ContainsKey(type + number))
+            {
+                number++;
+            }
+
+            return type + number;
+        }
+
+        /// <summary>
+        /// Shows the tab of the selected step's type with its values.
+        /// </summary>
+        private void showStep()
+        {
+            m_ignoreEvents = true;
+            m_currentListIx = sequenceList.SelectedIndex;
+            m_currentid = m_currentListIx < 0 ? null : (string)sequenceList.Items[m_currentListIx];
+            foreach (Control tab in tabPanel.Controls)
+            {
+                tab.Visible = false;
+            }
+
+            commentBox.Text = "";
+            if (m_currentid != null)
+            {
+                m_selectedTab = (string)m_sequenceTypes[m_currentid];
+                ((Form)tabPanels[m_selectedTab]).Visible = true;
+                transferTabValues(m_currentid, true);
+                commentBox.Text = (string)m_sequenceComments[m_currentid];
+                m_currentHelpContext = HELP_ITEM + m_selectedTab;
+            }
+
+            m_ignoreEvents = false;
+        }
+
+        private void storeCurrentStep()
+        {
+            if (m_currentid != null)
+            {
+                transferTabValues(m_currentid, false);
+            }
+        }
+
+        /// <summary>
+        /// Moves a step's values between its properties and the controls of its tab: each value
+        /// is stored under its list storage string, one key=value line each; the tab's main text
+        /// is the step's parameters field.
+        /// </summary>
+        private void transferTabValues(string id, bool toControls)
+        {
+            Control description = null;
+            Control[] controls = new Control[0];
+            string[] keys = new string[0];
+            object tab = tabPanels[m_sequenceTypes[id]];
+            if (tab == m_sectionTab)
+            {
+                controls = new Control[] { m_sectionTab.sectionComboBox };
+                keys = new string[] { SECTIONLEVEL_ID };
+                description = m_sectionTab.sectionTextbox;
+            }
+            else if (tab == m_measTab)
+            {
+                controls = new Control[] { m_measTab.sectionCheck, m_measTab.measurmentsCheck, m_measTab.sweepCheck, m_measTab.impulseCheck,
+                    m_measTab.fftCheck, m_measTab.waveformCheck, m_measTab.pesqCheck, m_measTab.bargraphCheck, m_measTab.passfailCheck };
+                keys = new string[] { MEASSECTION_ID, MEASURMENTS_ID, SWEEP1_ID, IMPULSE_ID, FFT1_ID, WAVEFORM_ID, PESQ1_ID, BARGRAPH1_ID, PASSFAIL_ID };
+                description = m_measTab.setupTextbox;
+            }
+            else if (tab == m_paramsTab)
+            {
+                controls = new Control[] {
+                    m_paramsTab.parameter1TypeCombo, m_paramsTab.parameters1ArgsCombo, m_paramsTab.parameter1ValueTextbox,
+                    m_paramsTab.parameter2TypeCombo, m_paramsTab.parameters2ArgsCombo, m_paramsTab.parameter2ValueTextbox,
+                    m_paramsTab.parameter3TypeCombo, m_paramsTab.parameters3ArgsCombo, m_paramsTab.parameter3ValueTextbox,
+                    m_paramsTab.parameter4TypeCombo, m_paramsTab.parameters4ArgsCombo, m_paramsTab.parameter4ValueTextbox };
+                keys = new string[] {
+                    PARAMETER1SEL_ID, PARAMETERS1ARG_ID, PARAMETER1VAL_ID, PARAMETER2SEL_ID, PARAMETERS2ARG_ID, PARAMETER2VAL_ID,
+                    PARAMETER3SEL_ID, PARAMETERS3ARG_ID, PARAMETER3VAL_ID, PARAMETER4SEL_ID, PARAMETERS4ARG_ID, PARAMETER4VAL_ID };
+            }
+            else if (tab == m_resultsTab)
+            {
+                controls = new Control[] { m_resultsTab.results1TypeCombo, m_resultsTab.results1ArgsCombo, m_resultsTab.results1PropNameTextbox };
+                keys = new string[] { RESULTS1SEL_ID, RESULTS1ARG_ID, STOREDPROPERTY_ID };
+            }
+            else if (tab == m_messageTab)
+            {
+                description = m_messageTab.messageTextbox;
+            }
+            else if (tab == m_dataTab)
+            {
+                controls = new Control[] { m_dataTab.dataSetTextbox, m_dataTab.enterDataCheckbox, m_dataTab.loadDataCheckbox,
+                    m_dataTab.saveDataCheckbox, m_dataTab.reportDataCheckbox };
+                keys = new string[] { DATASETFILE_ID, DATASETENTER_ID, DATASETLOAD_ID, DATASETSAVE_ID, DATASETREPORT_ID };
+            }
+            else if (tab == m_remoteTab)
+            {
+                controls = new Control[] { m_remoteTab.remotePortCombobox, m_remoteTab.appendCRCheck, m_remoteTab.appendLFCheck,
+                    m_remoteTab.remoteAnswerCheck, m_remoteTab.remoteAnswerTermCheck, m_remoteTab.remotePropertyTextbox };
+                keys = new string[] { REMINTERFACE_ID, REMOTEAPPENDCR_ID, REMOTEAPPENDLF_ID, REMOTEANSWER_ID, REMOTEANSWTERM_ID, STOREDPROPERTY_ID };
+                description = m_remoteTab.remoteTextbox;
+            }
+            else
+            {
+                description = m_loopTab.loopTextbox;
+            }
+
+            Hashtable values = new Hashtable();
+            foreach (string entry in ((string)m_sequenceProperties[id]).Split('\n'))
+            {
+                int separator = entry.IndexOf('=');
+                if (separator > 0)
+                {
+                    values[entry.Substring(0, separator)] = entry.Substring(separator + 1);
+                }
+            }
+
+            string[] entries = new string[controls.Length];
+            for (int i = 0; i < controls.Length; i++)
+            {
+                CheckBox check = controls[i] as CheckBox;
+                ComboBox list = controls[i] as ComboBox;
+                string value = (string)values[keys[i]] ?? "";
+                if (!toControls)
+                {
+                    value = check != null ? check.Checked.ToString() : controls[i].Text;
+                }
+                else if (check != null)
+                {
+                    check.Checked = value == bool.TrueString;
+                }
+                else if (list != null && list.DropDownStyle == ComboBoxStyle.DropDownList)
+                {
+                    list.SelectedIndex = list.FindStringExact(value);
+                }
+                else
+                {
+                    controls[i].Text = value;
+                }
+
+                entries[i] = keys[i] + "=" + value;
+            }
+
+            if (description != null && toControls)
+            {
+                description.Text = (string)m_sequenceDescription[id];
+            }
+            else if (description != null)
+            {
+                m_sequenceDescription[id] = description.Text;
+            }
+
+            if (!toControls)
+            {
+                m_sequenceProperties[id] = string.Join("\n", entries);
+            }
+        }
+
+        /// <summary>
+        /// The id of the section a step belongs to: the nearest step above it of a lower level;
+        /// empty at the top of the plan.
+        /// </summary>
+        private string parentOf(int index)
+        {
+            int level = levelOf(index);
+            for (int i = index - 1; i >= 0; i--)
+            {
+                if (levelOf(i) < level)
+                {
+                    return (string)sequenceList.Items[i];
+                }
+            }
+
+            return "";
+        }
+
+        /// <summary>
+        /// A section's level, 1 to 3 from its tab; every other step is below all sections.
+        /// </summary>
+        private int levelOf(int index)
+        {
+            string id = (string)sequenceList.Items[index];
+            if ((string)m_sequenceTypes[id] != SECTION_TYPE_ID)
+            {
+                return int.MaxValue;
+            }
+
+            foreach (string entry in ((string)m_sequenceProperties[id]).Split('\n'))
+            {
+                int level;
+                if (entry.StartsWith(SECTIONLEVEL_ID + "=") && int.TryParse(entry.Substring(SECTIONLEVEL_ID.Length + 1), out level))
+                {
+                    return level;
+                }
+            }
+
+            return 1;
+        }
+
+        private int depthOf(int index)
+        {
+            string parent = parentOf(index);
+            return parent.Length == 0 ? 0 : depthOf(sequenceList.Items.IndexOf(parent)) + 1;
+        }
+
         #endregion
     }
 

@@ -6,7 +6,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Data tab of the sequence configuration dialog.
     /// </summary>
-    public class _dataTab : System.Windows.Forms.Form
+    public partial class _dataTab : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -25,6 +25,16 @@ namespace Test_VelreFen_AudioMeasurements
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _dataTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+        }
 
 
 

@@ -6,7 +6,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Loop tab of the sequence configuration dialog.
     /// </summary>
-    public class _loopTab : System.Windows.Forms.Form
+    public partial class _loopTab : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
@@ -18,6 +18,16 @@ namespace Test_VelreFen_AudioMeasurements
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _loopTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+        }
 
         #region WindowsForms Methods
 

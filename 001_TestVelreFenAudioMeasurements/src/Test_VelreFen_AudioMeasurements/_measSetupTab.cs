@@ -6,7 +6,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Measurement setup tab of the sequence configuration dialog.
     /// </summary>
-    public class _measSetupTab : System.Windows.Forms.Form
+    public partial class _measSetupTab : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.CheckBox passfailCheck;
@@ -37,6 +37,16 @@ namespace Test_VelreFen_AudioMeasurements
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _measSetupTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+        }
 
         #region WindowsForms Methods
 

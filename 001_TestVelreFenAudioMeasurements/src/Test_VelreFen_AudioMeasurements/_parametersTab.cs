@@ -7,7 +7,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Parameters tab of the sequence configuration dialog.
     /// </summary>
-    public class _parametersTab : System.Windows.Forms.Form
+    public partial class _parametersTab : System.Windows.Forms.Form
     {
         /// <summary>
         /// Hash table that stores list of parameters' values for a specific measurement selection.
@@ -172,6 +172,52 @@ namespace Test_VelreFen_AudioMeasurements
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _parametersTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+            PackageImplementationMeasParameters.paramDescription[] parameters = PackageImplementationMeasParameters.getParameterDescriptions();
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                m_measParamsSelectionIds[parameters[i].m_paramTitle] = parameters[i].m_paramId;
+                m_measParamsSelectionTooltips[parameters[i].m_paramTitle] = parameters[i].m_paramTooltip;
+                m_measParamsSelectionArgs[parameters[i].m_paramTitle] = parameters[i].m_paramArgs;
+                m_measParamsSelectionIndices[parameters[i].m_paramTitle] = i;
+            }
+
+            foreach (ComboBox combo in new ComboBox[] { parameter1TypeCombo, parameter2TypeCombo, parameter3TypeCombo, parameter4TypeCombo })
+            {
+                foreach (PackageImplementationMeasParameters.paramDescription parameter in parameters)
+                {
+                    combo.Items.Add(parameter.m_paramTitle);
+                }
+
+                combo.SelectedIndexChanged += new System.EventHandler(parameterTypeChanged);
+            }
+
+            foreach (ComboBox combo in new ComboBox[] { parameter1ValueTextbox, parameter2ValueTextbox, parameter3ValueTextbox, parameter4ValueTextbox })
+            {
+                combo.Items.Add(SetupSequenceConfigurationDialog.SEQUQENCE_LOOP_VAR);
+            }
+        }
+
+        /// <summary>
+        /// A selected parameter offers its arguments.
+        /// </summary>
+        private void parameterTypeChanged(object sender, System.EventArgs e)
+        {
+            ComboBox type = (ComboBox)sender;
+            ComboBox args = type == parameter1TypeCombo ? parameters1ArgsCombo :
+                type == parameter2TypeCombo ? parameters2ArgsCombo :
+                type == parameter3TypeCombo ? parameters3ArgsCombo : parameters4ArgsCombo;
+            args.Items.Clear();
+            args.Items.AddRange(((string)m_measParamsSelectionArgs[type.Text] ?? "").Split(','));
+        }
 
 
 

@@ -6,12 +6,22 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Remote tab of the sequence configuration dialog.
     /// </summary>
-    public class _remoteTab : System.Windows.Forms.Form
+    public partial class _remoteTab : System.Windows.Forms.Form
     {
         /// <summary>
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _remoteTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+        }
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.Label label13;

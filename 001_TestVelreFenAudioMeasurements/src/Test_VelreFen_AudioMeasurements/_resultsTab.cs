@@ -7,7 +7,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Results tab of the sequence configuration dialog.
     /// </summary>
-    public class _resultsTab : System.Windows.Forms.Form
+    public partial class _resultsTab : System.Windows.Forms.Form
     {
         /// <summary>
         /// Hash table that stores list of results' values for a specific measurement selection.
@@ -44,6 +44,36 @@ namespace Test_VelreFen_AudioMeasurements
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _resultsTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+            PackageImplementationResults.resultDescription[] results = PackageImplementationResults.getResultDescriptions();
+            for (int i = 0; i < results.Length; i++)
+            {
+                m_measResultsSelectionIds[results[i].m_resultTitle] = results[i].m_resultId;
+                m_measResultsSelectionTooltips[results[i].m_resultTitle] = results[i].m_resultTooltip;
+                m_measResultsSelectionArgs[results[i].m_resultTitle] = results[i].m_resultArgs;
+                m_measResultsSelectionIndices[results[i].m_resultTitle] = i;
+                results1TypeCombo.Items.Add(results[i].m_resultTitle);
+            }
+
+            results1TypeCombo.SelectedIndexChanged += new System.EventHandler(resultTypeChanged);
+        }
+
+        /// <summary>
+        /// A selected result offers its arguments.
+        /// </summary>
+        private void resultTypeChanged(object sender, System.EventArgs e)
+        {
+            results1ArgsCombo.Items.Clear();
+            results1ArgsCombo.Items.AddRange(((string)m_measResultsSelectionArgs[results1TypeCombo.Text] ?? "").Split(','));
+        }
 
 
         #region WindowsForms Methods

@@ -6,7 +6,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// <summary>
     /// Section tab of the sequence configuration dialog.
     /// </summary>
-    public class _sectionTab : System.Windows.Forms.Form
+    public partial class _sectionTab : System.Windows.Forms.Form
     {
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.ComboBox sectionComboBox;
@@ -19,6 +19,16 @@ namespace Test_VelreFen_AudioMeasurements
         /// dialog that is being edited
         /// </summary>
         private SetupSequenceConfigurationDialog m_dialog;
+
+        /// <summary>
+        /// Creates the tab of the dialog that is being edited.
+        /// </summary>
+        /// <param name="dialog">The dialog.</param>
+        public _sectionTab(SetupSequenceConfigurationDialog dialog)
+        {
+            m_dialog = dialog;
+            InitializeComponent();
+        }
 
         #region WindowsForms Methods
 

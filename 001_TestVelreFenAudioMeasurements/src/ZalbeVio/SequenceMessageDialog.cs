@@ -2,9 +2,6 @@ namespace ZalbeVio
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using UPxSequencingAPI;
-    using UPxSequencingPdfReporting;
-    using UPxSequencingUtilities;
 
     /// <summary>
     /// Dialog that shows a sequence message.

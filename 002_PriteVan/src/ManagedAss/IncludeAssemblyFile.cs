@@ -53,6 +53,13 @@ namespace ManagedAss
         private static unsafe Unmanaged* m_pUnmanaged;
     }
 
+    /// <summary>
+    /// The unmanaged data that CX points at; it holds no fields.
+    /// </summary>
+    public struct Unmanaged
+    {
+    }
+
     public class CY
     {
         /// <summary>
