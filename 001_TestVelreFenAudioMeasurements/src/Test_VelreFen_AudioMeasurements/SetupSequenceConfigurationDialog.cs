@@ -503,7 +503,8 @@ namespace Test_VelreFen_AudioMeasurements
         }
 
         /// <summary>
-        /// The firmware's activation brings the open dialog to the front.
+        /// The firmware's activation brings the open dialog to the front; focusing it takes the
+        /// keyboard also where no window manager activates windows.
         /// </summary>
         public void sequenzerActivated()
         {
@@ -515,6 +516,7 @@ namespace Test_VelreFen_AudioMeasurements
 
             Activate();
             BringToFront();
+            Focus();
         }
 
         /// <summary>
