@@ -66,6 +66,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ReportMessagesShowAMessageBoxOnlyWhenMessagesAreEnabled()
+        {
+            Form1 form = new Form1();
+            try
+            {
+                PdfReporting report = (PdfReporting)Private.field(form, "m_actualReporting");
+                string folder = TempFolder.create();
+                Private.setField(form, "m_messagesEnabled", false);
+                Assert.Equal("", closeMessageBoxes(form, () => report.setReportTemplate(folder, "missing.txt")));
+                Private.setField(form, "m_messagesEnabled", true);
+                Assert.Equal(form.Text, closeMessageBoxes(form, () => report.setReportTemplate(folder, "missing.txt")));
+            }
+            finally
+            {
+                form.Dispose();
+                PdfReportingTemplate.setMessageHandler(null);
+            }
+        }
+
+        [Fact]
         public void ProgressReachesTheDialogWhichComesBackWhereItWas()
         {
             Form1 form = new Form1();

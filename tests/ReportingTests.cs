@@ -1,7 +1,12 @@
 using System.Collections;
 using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using NorlaRex;
 using PdfSharp.Pdf;
@@ -74,9 +79,13 @@ namespace Tests
             DataRow result = row("level_test", "Level", "12 dBu");
             report.updateTestResults("level_test", ref result, true);
             string file = Path.Combine(TempFolder.create(), "report.pdf");
+            report.setPdfPreviewer("/bin/true");
 
             report.createPdfReport(file);
 
+            Process previewer = (Process)Private.field(report, "m_currentPdfPreviewInstance");
+            Assert.Equal("/bin/true", previewer.StartInfo.FileName);
+            Assert.Equal("\"" + file + "\"", previewer.StartInfo.Arguments);
             PdfDocument pdf = PdfReader.Open(file, PdfDocumentOpenMode.Import);
             Assert.Equal(2, pdf.PageCount);
             Assert.Equal(new[] { "Levels", "Remarks" }, pdf.Outlines.Select(o => o.Title).ToArray());
@@ -135,6 +144,43 @@ namespace Tests
             Assert.Equal(2, host.pageCount);
             load(host, "spacing;500", "group", "spacing;200", "spacing;200", "endgroup", "group", "spacing;200", "spacing;200", "endgroup");
             Assert.Equal(3, host.pageCount);
+        }
+
+        [Fact]
+        public void TemplateFieldsTakeRowValuesWithInvariantNumbersAndTheCheckedRule()
+        {
+            string folder = TempFolder.create();
+            using (Bitmap form = new Bitmap(200, 100))
+                form.Save(Path.Combine(folder, "form.png"), ImageFormat.Png);
+            File.WriteAllLines(Path.Combine(folder, "report.txt"), new[] {
+                "template;t;form.png;1.5;level,textfield,10,10,80,15;ok,checkbox,100,10,10,10;off,radio,120,10,10,10;unset,left,0,0,5,5" });
+            PdfReporting report = new PdfReporting(new ReportHost());
+            report.setReportTemplate(folder, "report.txt");
+            DataTable data = new DataTable("t");
+            data.Columns.Add("level", typeof(double));
+            data.Columns.Add("ok");
+            data.Columns.Add("off");
+            DataRow result = data.NewRow();
+            result["level"] = 1.5;
+            result["ok"] = "Yes";
+            result["off"] = "0";
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                report.updateTestResults("t", ref result, false);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            PdfReportingItemTemplate template = (PdfReportingItemTemplate)((ArrayList)Private.field(report, "m_reportingItems"))[0];
+            Assert.Equal(new[] { "1.5", "Yes", "0", "" }, (string[])Private.field(template, "m_fieldValues"));
+            Assert.Equal(new object[] { true, true, false, false }, Enumerable.Range(0, 4).Select(i => Private.call(template, "isChecked", i)).ToArray());
+            Assert.Equal(150 + 6 + 6, template.getHeight());
+            report.createPdfReport(Path.Combine(folder, "report.pdf"));
+            Assert.Equal(1, PdfReader.Open(Path.Combine(folder, "report.pdf"), PdfDocumentOpenMode.Import).PageCount);
         }
 
         [Fact]

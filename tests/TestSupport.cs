@@ -26,6 +26,11 @@ namespace Tests
             return target.GetType().GetField(name, All).GetValue(target);
         }
 
+        public static void setField(object target, string name, object value)
+        {
+            target.GetType().GetField(name, All).SetValue(target, value);
+        }
+
         public static object staticField(Type type, string name)
         {
             return type.GetField(name, All).GetValue(null);

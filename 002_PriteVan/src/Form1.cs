@@ -560,6 +560,8 @@ namespace PriteVan
                 if (m_progressDialog.messages.Lines.Length != m_progressMessages.Count)
                 {
                     m_progressDialog.messages.Lines = (string[])m_progressMessages.ToArray(typeof(string));
+                    m_progressDialog.messages.SelectionStart = m_progressDialog.messages.TextLength;
+                    m_progressDialog.messages.ScrollToCaret();
                 }
             }
         }

@@ -20,6 +20,9 @@ namespace NorlaRex {
         private Brush				m_displayColor;
         private PDFColor			m_color;
 
+        /// <summary>
+        /// In the order of StringAlignment's Near, Center and Far, so that one casts to the other.
+        /// </summary>
         private enum textAlign		{eLeft,eCenter, eRight};
 
         private textAlign			m_alignment;

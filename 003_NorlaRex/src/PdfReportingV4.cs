@@ -671,10 +671,8 @@ namespace NorlaRex
                         break;
                 }
             }
-            catch (Exception e)
+            catch (Exception e) when (e is FormatException || e is IndexOutOfRangeException || e is OverflowException)
             {
-                if (!(e is FormatException || e is IndexOutOfRangeException || e is OverflowException))
-                    throw;
                 PdfReportingTemplate.createMessage("Unreadable report template line: "+line);
             }
         }
