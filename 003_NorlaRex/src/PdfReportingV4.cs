@@ -239,7 +239,7 @@ namespace NorlaRex
                 for (int i=0; i<m_reportingItems.Count; i++)
                     if (((IPdfReportingItem)m_reportingItems[i]).containsItem(item))
                         position=i+1;
-            m_reportingItems.Insert(System.Math.Min(position, m_reportingItems.Count), entry);
+            m_reportingItems.Insert(position, entry);
             entry.setReportingData(ref data);
             if (doUpdateEvents)
                 updatePreview(true);
@@ -411,7 +411,7 @@ namespace NorlaRex
         /// </summary>
         public void showPage(int pageNo)
         {
-            pageNo=System.Math.Max(1, System.Math.Min(pageNo, m_pageCount));
+            pageNo=Math.Max(1, Math.Min(pageNo, m_pageCount));
             if (pageNo!=m_currentPreviewPage)
             {
                 m_currentPreviewPage=pageNo;
@@ -426,14 +426,14 @@ namespace NorlaRex
         /// </summary>
         public void setZoom(int percent)
         {
-            m_scale=System.Math.Max(10, System.Math.Min(percent, 400))/100.0f;
+            m_scale=Math.Max(10, Math.Min(percent, 400))/100.0f;
             m_invalidateRequest=true;
             renderPreview();
         }
 
         public int getZoom()
         {
-            return (int)System.Math.Round(m_scale*100);
+            return (int)Math.Round(m_scale*100);
         }
 
         public void scrollPreview(scrollDirection direction)
@@ -499,12 +499,12 @@ namespace NorlaRex
         {
             if (pictureBox1==null)
                 return;
-            int viewWidth=System.Math.Max(1, m_contentPanel.ClientSize.Width-vScrollBar1.Width);
-            int viewHeight=System.Math.Max(1, m_contentPanel.ClientSize.Height-hScrollBar1.Height);
-            int hiddenWidth=System.Math.Max(0, pictureBox1.Width-viewWidth);
-            int hiddenHeight=System.Math.Max(0, pictureBox1.Height-viewHeight);
-            hScrollPosition=System.Math.Max(0, System.Math.Min(hScrollPosition, hiddenWidth));
-            vScrollPosition=System.Math.Max(0, System.Math.Min(vScrollPosition, hiddenHeight));
+            int viewWidth=Math.Max(1, m_contentPanel.ClientSize.Width-vScrollBar1.Width);
+            int viewHeight=Math.Max(1, m_contentPanel.ClientSize.Height-hScrollBar1.Height);
+            int hiddenWidth=Math.Max(0, pictureBox1.Width-viewWidth);
+            int hiddenHeight=Math.Max(0, pictureBox1.Height-viewHeight);
+            hScrollPosition=Math.Max(0, Math.Min(hScrollPosition, hiddenWidth));
+            vScrollPosition=Math.Max(0, Math.Min(vScrollPosition, hiddenHeight));
             hScrollBar1.LargeChange=viewWidth;
             vScrollBar1.LargeChange=viewHeight;
             hScrollBar1.Maximum=hiddenWidth+hScrollBar1.LargeChange-1;
