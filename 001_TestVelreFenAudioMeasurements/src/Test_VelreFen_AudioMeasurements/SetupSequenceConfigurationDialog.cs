@@ -930,16 +930,7 @@ namespace Test_VelreFen_AudioMeasurements
                 description = m_loopTab.loopTextbox;
             }
 
-            Hashtable values = new Hashtable();
-            foreach (string entry in ((string)m_sequenceProperties[id]).Split('\n'))
-            {
-                int separator = entry.IndexOf('=');
-                if (separator > 0)
-                {
-                    values[entry.Substring(0, separator)] = entry.Substring(separator + 1);
-                }
-            }
-
+            Hashtable values = readProperties(id);
             string[] entries = new string[controls.Length];
             for (int i = 0; i < controls.Length; i++)
             {
@@ -1010,16 +1001,26 @@ namespace Test_VelreFen_AudioMeasurements
                 return int.MaxValue;
             }
 
+            int level;
+            return int.TryParse((string)readProperties(id)[SECTIONLEVEL_ID], out level) ? level : 1;
+        }
+
+        /// <summary>
+        /// A step's properties, one key=value line each, by key.
+        /// </summary>
+        private Hashtable readProperties(string id)
+        {
+            Hashtable values = new Hashtable();
             foreach (string entry in ((string)m_sequenceProperties[id]).Split('\n'))
             {
-                int level;
-                if (entry.StartsWith(SECTIONLEVEL_ID + "=") && int.TryParse(entry.Substring(SECTIONLEVEL_ID.Length + 1), out level))
+                int separator = entry.IndexOf('=');
+                if (separator > 0)
                 {
-                    return level;
+                    values[entry.Substring(0, separator)] = entry.Substring(separator + 1);
                 }
             }
 
-            return 1;
+            return values;
         }
 
         private int depthOf(int index)
