@@ -429,8 +429,7 @@ namespace PriteVan
                 m_incompleteSelectionColor = Color.FromArgb(settings.incompleteSelColor);
             }
 
-            m_actualReporting.setZoom(settings.zoomScale);
-            zoomValue.Text = m_actualReporting.getZoom().ToString();
+            setZoom(settings.zoomScale);
             m_actualReporting.setPreviewPanel(panel1);
         }
 
