@@ -110,6 +110,15 @@ namespace Tests
                 {
                     Assert.Equal(new Point(123, 45), next.Location);
                 }
+
+                form.progressVisible(true);
+                Private.call(form, "dialogTimer_Tick", form, EventArgs.Empty);
+                dialog = (ProgressDialog)Private.field(form, "m_progressDialog");
+                // a message box disables the dialog while it is shown
+                dialog.Enabled = false;
+                form.progressVisible(false);
+                Private.call(form, "dialogTimer_Tick", form, EventArgs.Empty);
+                Assert.False(dialog.Visible);
             }
             finally
             {

@@ -227,12 +227,14 @@ namespace Tests
                 DataRow result = row("t", "a", "b");
                 report.insertTestResults("t", "t", ref result, false);
                 string file = Path.Combine(TempFolder.create(), "report.pdf");
+                report.setPdfPreviewer("/nonexistent/viewer");
                 report.createPdfReport(file);
 
-                Assert.Equal(6, host.messages.Count);
+                Assert.Equal(7, host.messages.Count);
                 Assert.Contains("none.txt", (string)host.messages[0]);
                 Assert.Contains("none.png", (string)host.messages[2]);
                 Assert.Contains("t", (string)host.messages[5]);
+                Assert.Contains("previewer /nonexistent/viewer", (string)host.messages[6]);
                 Assert.Equal("Kept", PdfReader.Open(file, PdfDocumentOpenMode.Import).Outlines.Single().Title);
             }
             finally

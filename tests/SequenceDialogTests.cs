@@ -3,8 +3,8 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
+using PriteVan;
 using Test_VelreFen_AudioMeasurements;
 using Xunit;
 using ZalbeVio;
@@ -110,22 +110,20 @@ namespace Tests
         }
 
         [Fact]
-        public void TheFirmwaresActivationReachesTheOpenDialog()
+        public void TheSequencersActivationReachesTheOpenDialog()
         {
             Dialog dialog = new Dialog();
-            using (Form other = new Form())
+            using (Form1 sequencer = new Form1())
             {
                 dialog.Show();
                 Application.DoEvents();
                 Assert.Same(dialog, Private.staticField(typeof(PackageDialogHandler), "m_firmwareHandler"));
-                other.Show();
-                other.Focus();
+                sequencer.Show();
+                sequencer.Focus();
                 Application.DoEvents();
                 Assert.False(dialog.ContainsFocus);
 
-                Thread firmware = new Thread(PackageDialogHandler.firmwareActivated);
-                firmware.Start();
-                firmware.Join();
+                Private.call(sequencer, "OnActivated", EventArgs.Empty);
                 Application.DoEvents();
 
                 Assert.True(dialog.ContainsFocus);

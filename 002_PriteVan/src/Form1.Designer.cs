@@ -214,6 +214,7 @@ namespace PriteVan
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Text = "PriteVan";
+            this.Activated += new System.EventHandler(this.Form1_Activated);
             this.FormClosing += new FormClosingEventHandler(this.Form1_FormClosing);
         }
     }

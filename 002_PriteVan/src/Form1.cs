@@ -539,6 +539,7 @@ namespace PriteVan
                 if (m_progressDialog != null)
                 {
                     m_progressDialog.Close();
+                    m_progressDialog.Dispose();
                     m_progressDialog = null;
                 }
 
@@ -744,6 +745,14 @@ namespace PriteVan
         private void helpButton_Click(object sender, EventArgs e)
         {
             HelpSystem.showContents();
+        }
+
+        /// <summary>
+        /// Hands the sequencer's activation on to the open package dialog.
+        /// </summary>
+        private void Form1_Activated(object sender, EventArgs e)
+        {
+            PackageDialogHandler.firmwareActivated();
         }
 
         /// <summary>

@@ -309,7 +309,14 @@ namespace NorlaRex
                 m_creatingPdf=false;
             }
             if (!string.IsNullOrEmpty(m_pdfPreviewer))
-                m_currentPdfPreviewInstance=Process.Start(m_pdfPreviewer, "\""+reportFilename+"\"");
+                try
+                {
+                    m_currentPdfPreviewInstance=Process.Start(m_pdfPreviewer, "\""+reportFilename+"\"");
+                }
+                catch (Exception ex)
+                {
+                    PdfReportingTemplate.createMessage("The PDF previewer "+m_pdfPreviewer+" was not started: "+ex.Message);
+                }
         }
 
         #endregion
