@@ -56,7 +56,7 @@ namespace Tests
                 _sectionTab section = (_sectionTab)Private.field(dialog, "m_sectionTab");
                 section.sectionComboBox.SelectedIndex = 1;
                 section.sectionTextbox.Text = "Levels";
-                ((TextBox)Private.field(dialog, "commentBox")).Text = "checked yearly";
+                ((TextBox)Private.field(dialog, "commentBox")).Text = "checked\r\nyearly";
                 add(dialog, Dialog.MEAS_TYPE_ID);
                 _measSetupTab meas = (_measSetupTab)Private.field(dialog, "m_measTab");
                 meas.setupTextbox.Text = "level.set";
@@ -69,24 +69,26 @@ namespace Tests
                 remote.remotePropertyTextbox.Text = "answer";
                 add(dialog, Dialog.MESSAGE_TYPE_ID);
                 ((_messageTab)Private.field(dialog, "m_messageTab")).messageTextbox.Text = "Connect\r\nthe amplifier";
-                string folder = TempFolder.create();
-                Private.call(dialog, "savePlan", Path.Combine(folder, "first.plan"));
+                string first = Path.Combine(TempFolder.create(), "first.plan");
+                Private.call(dialog, "savePlan", first);
+                string saved = File.ReadAllText(first);
+                File.WriteAllText(first, "a~b~c~d~e~f~g" + Dialog.SEQ_DELIM + saved);
 
                 click(dialog, "newButt_Click");
                 Assert.Empty(ids(dialog));
-                Private.call(dialog, "openPlan", Path.Combine(folder, "first.plan"));
+                Private.call(dialog, "openPlan", first);
 
                 Assert.Equal(new[] { "section1", "singlemeas1", "comport1", "message1" }, ids(dialog));
                 Assert.Equal("2", section.sectionComboBox.Text);
                 Assert.Equal("Levels", section.sectionTextbox.Text);
-                Assert.Equal("checked yearly", ((TextBox)Private.field(dialog, "commentBox")).Text);
+                Assert.Equal("checked\r\nyearly", ((TextBox)Private.field(dialog, "commentBox")).Text);
                 steps(dialog).SelectedIndex = 2;
                 Assert.Equal(Dialog.REMOTELAN_SEL, remote.remotePortCombobox.Text);
                 Assert.True(remote.appendCRCheck.Checked);
                 Assert.False(remote.appendLFCheck.Checked);
                 Assert.Equal("*RST", remote.remoteTextbox.Text);
-                Private.call(dialog, "savePlan", Path.Combine(folder, "second.plan"));
-                Assert.Equal(File.ReadAllText(Path.Combine(folder, "first.plan")), File.ReadAllText(Path.Combine(folder, "second.plan")));
+                Private.call(dialog, "savePlan", first);
+                Assert.Equal(saved, File.ReadAllText(first));
             }
         }
 

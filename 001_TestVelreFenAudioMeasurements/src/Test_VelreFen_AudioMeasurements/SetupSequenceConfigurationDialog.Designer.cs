@@ -136,6 +136,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.commentBox.Location = new Point(285, 302);
             this.commentBox.Size = new Size(485, 63);
             this.commentBox.Multiline = true;
+            this.commentBox.AcceptsReturn = true;
             this.commentBox.ScrollBars = ScrollBars.Vertical;
             this.commentBox.TextChanged += new System.EventHandler(this.commentBox_TextChanged);
             this.commentBox.HelpRequested += new HelpEventHandler(this.helpButtton_Click);

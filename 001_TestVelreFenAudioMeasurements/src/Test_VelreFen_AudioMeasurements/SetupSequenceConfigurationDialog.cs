@@ -734,7 +734,8 @@ namespace Test_VelreFen_AudioMeasurements
         }
 
         /// <summary>
-        /// Reads a plan file: steps separated by SEQ_DELIM, their fields by ELEM_DELIM.
+        /// Reads a plan file: steps separated by SEQ_DELIM, their fields by ELEM_DELIM; a step with too
+        /// few fields or of an unknown type is left out.
         /// </summary>
         private void openPlan(string filename)
         {
@@ -742,7 +743,7 @@ namespace Test_VelreFen_AudioMeasurements
             foreach (string step in File.ReadAllText(filename).Split(new string[] { SEQ_DELIM }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] fields = step.Split(new string[] { ELEM_DELIM }, StringSplitOptions.None);
-                if (fields.Length <= SEQUENCE_PARENTID_IDX)
+                if (fields.Length <= SEQUENCE_PARENTID_IDX || !tabPanels.ContainsKey(fields[SEQUENCE_TYPE_IDX]))
                 {
                     continue;
                 }

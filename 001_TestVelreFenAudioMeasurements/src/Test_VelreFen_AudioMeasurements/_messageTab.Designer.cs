@@ -23,6 +23,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.messageTextbox.Location = new Point(15, 25);
             this.messageTextbox.Size = new Size(400, 150);
             this.messageTextbox.Multiline = true;
+            this.messageTextbox.AcceptsReturn = true;
             this.messageTextbox.ContextMenuStrip = this.contextMenuStrip1;
             this.messageTextbox.HelpRequested += new HelpEventHandler(this._messageTab_HelpRequested);
             this.groupBox1.Controls.Add(this.messageTextbox);

@@ -31,6 +31,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.sectionTextbox.Location = new Point(15, 55);
             this.sectionTextbox.Size = new Size(400, 120);
             this.sectionTextbox.Multiline = true;
+            this.sectionTextbox.AcceptsReturn = true;
             this.sectionTextbox.ContextMenuStrip = this.contextMenuStrip1;
             this.sectionTextbox.HelpRequested += new HelpEventHandler(this._sectionTab_HelpRequested);
             this.groupBox1.Controls.Add(this.sectionTextbox);
