@@ -483,8 +483,7 @@ namespace Test_VelreFen_AudioMeasurements
 			SEL_PESQ_P8621SP + "," +
 			SEL_PESQ_P8622 + "," +
 			SEL_PESQ_P8622SIL + "," +
-			SEL_PESQ_P8622SP + "," +
-			ANA_PESQ_ACCORDING;
+			SEL_PESQ_P8622SP;
 
 		// PEAQ Version
 		private const string SEL_PEAQ_BAS = "Basic";
@@ -594,6 +593,7 @@ namespace Test_VelreFen_AudioMeasurements
 			// fft and bargraph trace
 			// fft trace ref 997 is avgailable
 			// bargraphtrace have ref 997 and ref 1000
+			SEL_MIN + "," +
 			SEL_MAX + "," +
 			SEL_OCUR + "," +
 			SEL_XCUR + "," +
