@@ -15,7 +15,7 @@ namespace NorlaRex {
         /// <summary>
         /// level picks the bookmark parent, from Heading1 to Heading3.
         /// </summary>
-        void cretaeBookmark(string bookmark, NorlaRex.sectionLevel level);
+        void createBookmark(string bookmark, NorlaRex.sectionLevel level);
         string replaceTokens(string text);
         void updateGeneralFields(string propertyCollection);
     }

@@ -53,7 +53,7 @@ namespace NorlaRex {
         {
             string text=replaceTokens(m_headerText);
             drawText(g, text, new PDFFont("Arial", m_fontsize, true, false), new PDFColor(0, 0, 0), x, y+m_indentAbove, w, StringAlignment.Near);
-            getEventsInterface().cretaeBookmark(text, m_level);
+            getEventsInterface().createBookmark(text, m_level);
         }
     }
 }

@@ -26,8 +26,8 @@ namespace NorlaRex
         /// Report headers, page headers and page footers are kept apart from the body items so they
         /// can be placed on every page.
         /// </summary>
-        private ArrayList			m_reportHedaerItems;
-        private ArrayList			m_pageHedaerItems;
+        private ArrayList			m_reportHeaderItems;
+        private ArrayList			m_pageHeaderItems;
         private ArrayList			m_pageFooterItems;
 
         private ArrayList			m_reportingItems;
@@ -69,11 +69,11 @@ namespace NorlaRex
         /// <summary>
         /// Page size in PDF points.
         /// </summary>
-        private int					m_HeightInPoints;
+        private int					m_heightInPoints;
 
         private Document			m_document;
-        private PDFGraphics			m_graphics1;
-        private Page				m_page1;
+        private PDFGraphics			m_pdfGraphics;
+        private Page				m_pdfPage;
 
         /// <summary>
         /// Set while the PDF is written, so preview updates can hold back.
@@ -154,8 +154,8 @@ namespace NorlaRex
         {
             m_callbacks=callbacks;
             m_reportBasePath="";
-            m_reportHedaerItems=new ArrayList();
-            m_pageHedaerItems=new ArrayList();
+            m_reportHeaderItems=new ArrayList();
+            m_pageHeaderItems=new ArrayList();
             m_pageFooterItems=new ArrayList();
             m_reportingItems=new ArrayList();
             m_reportingGeneralFields=new FentetiaSDKPropertyCollection();
@@ -164,7 +164,7 @@ namespace NorlaRex
             m_reportingTemplatePages=new Hashtable();
             m_firstPageIndex=new ArrayList();
             m_widthInPoints=595;
-            m_HeightInPoints=842;
+            m_heightInPoints=842;
             m_scale=1.0f;
             m_currentPreviewPage=1;
             m_title="PDF report";
@@ -298,7 +298,7 @@ namespace NorlaRex
                 {
                     m_callbacks.progressState(m_title, page-1, m_pageCount, "Page "+page+" of "+m_pageCount);
                     breakPdfPage();
-                    paintPage(page, null, m_graphics1);
+                    paintPage(page, null, m_pdfGraphics);
                 }
                 m_document.Save(reportFilename);
                 m_callbacks.progressState(m_title, m_pageCount, m_pageCount, reportFilename+" written");
@@ -328,18 +328,18 @@ namespace NorlaRex
         /// </summary>
         public void breakPdfPage()
         {
-            m_page1=m_document.AddPage(m_widthInPoints, m_HeightInPoints);
-            m_graphics1=m_page1.GetGraphics();
+            m_pdfPage=m_document.AddPage(m_widthInPoints, m_heightInPoints);
+            m_pdfGraphics=m_pdfPage.GetGraphics();
         }
 
-        public void cretaeBookmark(string bookmark, sectionLevel level)
+        public void createBookmark(string bookmark, sectionLevel level)
         {
             Bookmark parent=null;
             if (level==sectionLevel.eHeading2)
                 parent=m_lastHeading1Bookmark;
             else if (level==sectionLevel.eHeading3)
                 parent=m_lastHeading2Bookmark!=null ? m_lastHeading2Bookmark : m_lastHeading1Bookmark;
-            Bookmark created=parent==null ? m_document.AddBookmark(bookmark, m_page1) : parent.AddChild(bookmark, m_page1);
+            Bookmark created=parent==null ? m_document.AddBookmark(bookmark, m_pdfPage) : parent.AddChild(bookmark, m_pdfPage);
             switch (level)
             {
                 case sectionLevel.eHeading1:
@@ -481,7 +481,7 @@ namespace NorlaRex
                 return;
             if (!m_invalidateRequest && m_lastRenderPage==m_currentPreviewPage && m_lastRenderPageCount==m_pageCount)
                 return;
-            Bitmap page=new Bitmap((int)(m_widthInPoints*m_scale), (int)(m_HeightInPoints*m_scale));
+            Bitmap page=new Bitmap((int)(m_widthInPoints*m_scale), (int)(m_heightInPoints*m_scale));
             Graphics g=Graphics.FromImage(page);
             g.Clear(Color.White);
             g.ScaleTransform(m_scale, m_scale);
@@ -548,10 +548,10 @@ namespace NorlaRex
         /// </summary>
         private void layoutReport()
         {
-            m_reportHeaderHeight=heightOf(m_reportHedaerItems);
-            m_pageHeaderHeight=heightOf(m_pageHedaerItems);
+            m_reportHeaderHeight=heightOf(m_reportHeaderItems);
+            m_pageHeaderHeight=heightOf(m_pageHeaderItems);
             m_pageFooterHeight=heightOf(m_pageFooterItems);
-            int bottom=m_HeightInPoints-PAGE_MARGIN-m_pageFooterHeight;
+            int bottom=m_heightInPoints-PAGE_MARGIN-m_pageFooterHeight;
             m_firstPageIndex=new ArrayList();
             m_firstPageIndex.Add(0);
             int top=bodyTop(1);
@@ -595,12 +595,12 @@ namespace NorlaRex
         private void paintPage(int pageNo, Graphics g, PDFGraphics pdf)
         {
             m_reportingGeneralFields[ReportingToolGenericFieldNames.REPORTING_CURRENT_PAGE]=pageNo.ToString();
-            int y=paintItems(m_pageHedaerItems, 0, m_pageHedaerItems.Count, PAGE_MARGIN, pageNo, g, pdf);
+            int y=paintItems(m_pageHeaderItems, 0, m_pageHeaderItems.Count, PAGE_MARGIN, pageNo, g, pdf);
             if (pageNo==1)
-                y=paintItems(m_reportHedaerItems, 0, m_reportHedaerItems.Count, y, pageNo, g, pdf);
+                y=paintItems(m_reportHeaderItems, 0, m_reportHeaderItems.Count, y, pageNo, g, pdf);
             int last=pageNo<m_firstPageIndex.Count ? (int)m_firstPageIndex[pageNo] : m_reportingItems.Count;
             paintItems(m_reportingItems, (int)m_firstPageIndex[pageNo-1], last, y, pageNo, g, pdf);
-            paintItems(m_pageFooterItems, 0, m_pageFooterItems.Count, m_HeightInPoints-PAGE_MARGIN-m_pageFooterHeight, pageNo, g, pdf);
+            paintItems(m_pageFooterItems, 0, m_pageFooterItems.Count, m_heightInPoints-PAGE_MARGIN-m_pageFooterHeight, pageNo, g, pdf);
         }
 
         private int paintItems(ArrayList items, int first, int last, int y, int pageNo, Graphics g, PDFGraphics pdf)
@@ -626,8 +626,8 @@ namespace NorlaRex
 
         private void clearItems()
         {
-            m_reportHedaerItems.Clear();
-            m_pageHedaerItems.Clear();
+            m_reportHeaderItems.Clear();
+            m_pageHeaderItems.Clear();
             m_pageFooterItems.Clear();
             m_reportingItems.Clear();
             m_reportingTemplates.Clear();
@@ -664,10 +664,10 @@ namespace NorlaRex
                         PdfReportingItemHeaderFooter item=new PdfReportingItemHeaderFooter(
                             header ? headFootElementType.eHeader : headFootElementType.eFooter, fields[1], fields[2], fields[3]);
                         item.setEventsInterface(this);
-                        (header ? m_pageHedaerItems : m_pageFooterItems).Add(item);
+                        (header ? m_pageHeaderItems : m_pageFooterItems).Add(item);
                         break;
                     case "reportheader":
-                        m_reportHedaerItems.Add(createItem(line.Substring(line.IndexOf(';')+1).Split(';')));
+                        m_reportHeaderItems.Add(createItem(line.Substring(line.IndexOf(';')+1).Split(';')));
                         break;
                     default:
                         PdfReportingItemBasic body=createItem(fields);
