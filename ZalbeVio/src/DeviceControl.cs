@@ -28,7 +28,7 @@ namespace ZalbeVio
         static private Hashtable m_simulCommands = new Hashtable();
         static private Socket m_socket = null;
         static private NetworkStream	m_stream = null;
-        static private int		m_writeTimeour = 1000;
+        static private int		m_writeTimeout = 1000;
         static private int		m_readtimeout = 60000;
         static private byte[] m_binaryData = null;
         static private string m_currentTestRunID = "";

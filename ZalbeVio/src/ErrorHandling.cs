@@ -16,8 +16,8 @@ namespace ZalbeVio
 			eDiagnostic
 		}
 	
-		private const string logginfileg1 = "c:\\UpxSequencing\\UPx-Sequenzer-0000.log";
-		private const string logginfileg2 = "c:\\UpxSequencing\\UPx-Sequenzer-0001.log";
+		private const string loggingfile1 = "c:\\UpxSequencing\\UPx-Sequenzer-0000.log";
+		private const string loggingfile2 = "c:\\UpxSequencing\\UPx-Sequenzer-0001.log";
 		static private bool m_messagingEnabled = false;
 		static private string m_currentLoggingFile = "";
 		static private LoggingWindow m_window = null;

@@ -25,7 +25,7 @@ namespace ZalbeVio
         private MethodInfo m_deleteMethod;
         private MethodInfo m_newMethod;
         private string m_desiredWindowTitle;
-        private string m_desiredOptiponKeys;
+        private string m_desiredOptionKeys;
     }
 }
 

@@ -16,7 +16,7 @@ namespace ZalbeVio
 		static private string m_hostname = "";
 		static private int m_portnum = 0;
 		static private Socket m_socket = null;
-		static private bool m_connectd = false;
+		static private bool m_connected = false;
 		static private NetworkStream m_stream = null;
 
 

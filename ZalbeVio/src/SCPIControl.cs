@@ -12,8 +12,8 @@ namespace ZalbeVio
 		static private string			m_hostname = "";
 		static private int				m_portnum = 0;
 		static private Socket			m_socket = null;
-		static private bool				m_connectd = false;
-		static private int				m_writeTimeour = 1000;
+		static private bool				m_connected = false;
+		static private int				m_writeTimeout = 1000;
 		static private int				m_readtimeout = 60000;
 	}
 }
