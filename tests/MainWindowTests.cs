@@ -139,7 +139,7 @@ namespace Tests
                 dialog.backupIntervalText.Text = "7";
                 dialog.selectedColorLabel.BackColor = Color.Red;
                 dialog.dialogOpacity.Value = 80;
-                dialog.runningWinPoisition.SelectedIndex = 2;
+                dialog.runningWinPosition.SelectedIndex = 2;
                 dialog.DialogResult = DialogResult.OK;
                 FormClosingEventArgs closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
 

@@ -24,12 +24,12 @@ namespace PriteVan
             this.groupBox2 = new GroupBox();
             this.label3 = new Label();
             this.selectedColorLabel = new Label();
-            this.incomleteColorPickButton = new Button();
+            this.incompleteColorPickButton = new Button();
             this.label4 = new Label();
             this.dialogOpacity = new NumericUpDown();
             this.label5 = new Label();
             this.label6 = new Label();
-            this.runningWinPoisition = new ComboBox();
+            this.runningWinPosition = new ComboBox();
             this.okButton = new Button();
 
             // groupBox1: the PDF previewer program
@@ -88,10 +88,10 @@ namespace PriteVan
             this.selectedColorLabel.Location = new Point(165, 22);
             this.selectedColorLabel.Size = new Size(60, 20);
             this.selectedColorLabel.BorderStyle = BorderStyle.FixedSingle;
-            this.incomleteColorPickButton.Text = "...";
-            this.incomleteColorPickButton.Location = new Point(231, 20);
-            this.incomleteColorPickButton.Size = new Size(32, 23);
-            this.incomleteColorPickButton.Click += new System.EventHandler(this.incomleteColorPickButton_Click);
+            this.incompleteColorPickButton.Text = "...";
+            this.incompleteColorPickButton.Location = new Point(231, 20);
+            this.incompleteColorPickButton.Size = new Size(32, 23);
+            this.incompleteColorPickButton.Click += new System.EventHandler(this.incompleteColorPickButton_Click);
             this.label4.Text = "Dialog opacity";
             this.label4.Location = new Point(10, 52);
             this.label4.Size = new Size(150, 20);
@@ -105,18 +105,18 @@ namespace PriteVan
             this.label6.Text = "Running window";
             this.label6.Location = new Point(10, 80);
             this.label6.Size = new Size(150, 20);
-            this.runningWinPoisition.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.runningWinPoisition.Items.AddRange(new object[] { "Bottom right", "Bottom left", "Top left", "Top right" });
-            this.runningWinPoisition.Location = new Point(165, 77);
-            this.runningWinPoisition.Size = new Size(120, 21);
+            this.runningWinPosition.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.runningWinPosition.Items.AddRange(new object[] { "Bottom right", "Bottom left", "Top left", "Top right" });
+            this.runningWinPosition.Location = new Point(165, 77);
+            this.runningWinPosition.Size = new Size(120, 21);
             this.groupBox2.Controls.Add(this.label3);
             this.groupBox2.Controls.Add(this.selectedColorLabel);
-            this.groupBox2.Controls.Add(this.incomleteColorPickButton);
+            this.groupBox2.Controls.Add(this.incompleteColorPickButton);
             this.groupBox2.Controls.Add(this.label4);
             this.groupBox2.Controls.Add(this.dialogOpacity);
             this.groupBox2.Controls.Add(this.label5);
             this.groupBox2.Controls.Add(this.label6);
-            this.groupBox2.Controls.Add(this.runningWinPoisition);
+            this.groupBox2.Controls.Add(this.runningWinPosition);
 
             // okButton
             this.okButton.Text = "OK";

@@ -30,7 +30,7 @@ namespace PriteVan
         public TextBox backupIntervalText;
         private Label label1;
         public GroupBox messageBox;
-        private Button incomleteColorPickButton;
+        private Button incompleteColorPickButton;
         private Label label3;
         public Label selectedColorLabel;
         private Label label4;
@@ -44,7 +44,7 @@ namespace PriteVan
         /// <summary>
         /// Chooses the position of the window shown while tests run.
         /// </summary>
-        public ComboBox runningWinPoisition;
+        public ComboBox runningWinPosition;
 
         public ConfigurationDialog()
         {
@@ -71,7 +71,7 @@ namespace PriteVan
             }
         }
 
-        private void incomleteColorPickButton_Click(object sender, System.EventArgs e)
+        private void incompleteColorPickButton_Click(object sender, System.EventArgs e)
         {
             ColorDialog dialog = new ColorDialog();
             dialog.Color = selectedColorLabel.BackColor;

@@ -34,7 +34,7 @@ namespace PriteVan
             this.packagesToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripSeparator6 = new ToolStripSeparator();
             this.diagnosticsToolStripMenuItem = new ToolStripMenuItem();
-            this.hToolStripMenuItem = new ToolStripMenuItem();
+            this.helpToolStripMenuItem = new ToolStripMenuItem();
             this.aboutToolStripMenuItem = new ToolStripMenuItem();
             this.toolStripContainer1 = new ToolStripContainer();
             this.toolStrip1 = new ToolStrip();
@@ -110,13 +110,13 @@ namespace PriteVan
             this.utilitiesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
                 this.settingsToolStripMenuItem, this.toolStripSeparator5, this.backupsToolStripMenuItem,
                 this.packagesToolStripMenuItem, this.toolStripSeparator6, this.diagnosticsToolStripMenuItem });
-            this.hToolStripMenuItem.Text = "&Help";
+            this.helpToolStripMenuItem.Text = "&Help";
             this.aboutToolStripMenuItem.Text = "&About...";
             this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
-            this.hToolStripMenuItem.DropDownItems.Add(this.aboutToolStripMenuItem);
+            this.helpToolStripMenuItem.DropDownItems.Add(this.aboutToolStripMenuItem);
             this.menuStrip1.Items.AddRange(new ToolStripItem[] {
                 this.fileToolStripMenuItem, this.testingToolStripMenuItem,
-                this.utilitiesToolStripMenuItem, this.hToolStripMenuItem });
+                this.utilitiesToolStripMenuItem, this.helpToolStripMenuItem });
             this.menuStrip1.Dock = DockStyle.Top;
 
             // toolStrip1

@@ -133,7 +133,7 @@ namespace PriteVan
         /// </summary>
         public TabControl contentPanel;
         private ToolStripMenuItem packagesToolStripMenuItem;
-        private ToolStripMenuItem hToolStripMenuItem;
+        private ToolStripMenuItem helpToolStripMenuItem;
         private ToolStripMenuItem aboutToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator7;
         private ToolStripMenuItem diagnosticsToolStripMenuItem;
@@ -383,7 +383,7 @@ namespace PriteVan
         /// <summary>
         /// name of the sequence of the dataset
         /// </summary>
-        private const string CURRENT_SEQUQNCE = "current_testSequence";
+        private const string CURRENT_SEQUENCE = "current_testSequence";
 
         /// <summary>
         /// same tname for test results members
@@ -689,7 +689,7 @@ namespace PriteVan
             dialog.backupIntervalText.Text = m_backupInterval.ToString();
             dialog.selectedColorLabel.BackColor = m_incompleteSelectionColor;
             dialog.dialogOpacity.Value = Settings.Default.packageDialogOpacity;
-            dialog.runningWinPoisition.SelectedIndex = (int)BusyDialog.getPosition();
+            dialog.runningWinPosition.SelectedIndex = (int)BusyDialog.getPosition();
             dialog.FormClosing += new FormClosingEventHandler(configurationDialog_FormClosing);
             dialog.ShowDialog(this);
         }
@@ -720,7 +720,7 @@ namespace PriteVan
             m_backupPath = dialog.backupPathText.Text;
             m_backupInterval = interval;
             m_incompleteSelectionColor = dialog.selectedColorLabel.BackColor;
-            BusyDialog.setPosition((BusyDialog.dialogPosition)dialog.runningWinPoisition.SelectedIndex);
+            BusyDialog.setPosition((BusyDialog.dialogPosition)dialog.runningWinPosition.SelectedIndex);
 
             Settings settings = Settings.Default;
             settings.pdfPreviewer = m_pdfPreviewer;
