@@ -103,7 +103,7 @@ namespace Tests
 
                 string onTab = NativeOutput.capture(() => pressF1(meas.fftCheck));
                 click(dialog, "moveSequenceUpButt_Click");
-                string onButton = NativeOutput.capture(() => ((Button)Private.field(dialog, "helpButtton")).PerformClick());
+                string onButton = NativeOutput.capture(() => ((Button)Private.field(dialog, "helpButton")).PerformClick());
 
                 Assert.Contains("command=0 topic=0 file=", onTab);
                 Assert.Contains("UpxInterface.chm::/IdUPX_item_setupmeas.htm", onTab);

@@ -9,7 +9,7 @@ namespace Test_VelreFen_AudioMeasurements
     /// </summary>
     public class BasicConfigurationDialog : System.Windows.Forms.Form
     {
-        private const string HELP_CONFIG_SETRIAL = "IdUPX_global_serial";
+        private const string HELP_CONFIG_SERIAL = "IdUPX_global_serial";
         private const string HELP_CONFIG_LAN = "IdUPX_global_lan";
 
         private System.ComponentModel.IContainer components;

@@ -23,7 +23,7 @@ namespace Test_VelreFen_AudioMeasurements
         private System.Windows.Forms.ToolTip toolTip1;
         public System.Windows.Forms.Button selectFileButton;
         public System.Windows.Forms.Label descriptionLabel;
-        private TextBox fieldDescritions;
+        private TextBox fieldDescriptions;
         private TextBox fieldValues;
         public TextBox fieldProperties;
         private ContextMenuStrip propertiesContextMenuStrip;

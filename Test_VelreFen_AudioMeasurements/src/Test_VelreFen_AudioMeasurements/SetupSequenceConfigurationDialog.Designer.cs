@@ -29,7 +29,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.textBox2 = new TextBox();
             this.selectTemplateButton = new Button();
             this.databaseCompleteDataField = new Label();
-            this.helpButtton = new Button();
+            this.helpButton = new Button();
             this.okButton = new Button();
             this.cancelButton = new Button();
             this.toolTip1 = new ToolTip(this.components);
@@ -93,7 +93,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.sequenceList.ContextMenuStrip = this.itemsContextStrip1;
             this.sequenceList.DrawItem += new DrawItemEventHandler(this.sequenceList_DrawItem);
             this.sequenceList.SelectedIndexChanged += new System.EventHandler(this.sequenceList_SelectedIndexChanged);
-            this.sequenceList.HelpRequested += new HelpEventHandler(this.helpButtton_Click);
+            this.sequenceList.HelpRequested += new HelpEventHandler(this.helpButton_Click);
             this.newButt.Text = "New";
             this.newButt.Location = new Point(12, 372);
             this.newButt.Size = new Size(62, 23);
@@ -139,7 +139,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.commentBox.AcceptsReturn = true;
             this.commentBox.ScrollBars = ScrollBars.Vertical;
             this.commentBox.TextChanged += new System.EventHandler(this.commentBox_TextChanged);
-            this.commentBox.HelpRequested += new HelpEventHandler(this.helpButtton_Click);
+            this.commentBox.HelpRequested += new HelpEventHandler(this.helpButton_Click);
             this.helpRequester.Text = "Comments above; F1 or Help shows the help of the selected step.";
             this.helpRequester.Location = new Point(285, 372);
             this.helpRequester.Size = new Size(485, 18);
@@ -151,10 +151,10 @@ namespace Test_VelreFen_AudioMeasurements
             this.databaseCompleteDataField.Location = new Point(12, 440);
             this.databaseCompleteDataField.Size = new Size(450, 18);
 
-            this.helpButtton.Text = "Help";
-            this.helpButtton.Location = new Point(530, 435);
-            this.helpButtton.Size = new Size(75, 23);
-            this.helpButtton.Click += new System.EventHandler(this.helpButtton_Click);
+            this.helpButton.Text = "Help";
+            this.helpButton.Location = new Point(530, 435);
+            this.helpButton.Size = new Size(75, 23);
+            this.helpButton.Click += new System.EventHandler(this.helpButton_Click);
             this.okButton.Text = "OK";
             this.okButton.Location = new Point(613, 435);
             this.okButton.Size = new Size(75, 23);
@@ -172,13 +172,13 @@ namespace Test_VelreFen_AudioMeasurements
                 this.label1, this.currentTestPlanLab, this.sequenceList, this.newButt, this.openButt, this.saveButt,
                 this.addSequenceButt, this.deleteSequenceButt, this.renameButt, this.moveSequenceUpButt,
                 this.moveSequenceDownButt, this.contentPanel, this.commentBox, this.helpRequester, this.textBox2,
-                this.selectTemplateButton, this.databaseCompleteDataField, this.helpButtton, this.okButton, this.cancelButton });
+                this.selectTemplateButton, this.databaseCompleteDataField, this.helpButton, this.okButton, this.cancelButton });
             this.AcceptButton = this.okButton;
             this.CancelButton = this.cancelButton;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.Text = "Sequence configuration";
-            this.HelpRequested += new HelpEventHandler(this.helpButtton_Click);
+            this.HelpRequested += new HelpEventHandler(this.helpButton_Click);
             this.Load += new System.EventHandler(this.SetupSequenceConfigurationDialog_Load);
             this.FormClosed += new FormClosedEventHandler(this.SetupSequenceConfigurationDialog_FormClosed);
         }

@@ -157,7 +157,7 @@ namespace Test_VelreFen_AudioMeasurements
         /// <summary>
         /// The string used in all loop variable selectors.
         /// </summary>
-        public const string SEQUQENCE_LOOP_VAR = "loop index";
+        public const string SEQUENCE_LOOP_VAR = "loop index";
         #endregion
 
         #region List Storage Strings
@@ -174,7 +174,7 @@ namespace Test_VelreFen_AudioMeasurements
         /// <summary>
         /// Identifies a step list entry as being an actual measurement type.
         /// </summary>
-        public const string MEASURMENTS_ID = "measurements,";
+        public const string MEASUREMENTS_ID = "measurements,";
 
         /// <summary>
         /// Identifies a step list entry as being a swept frequency response.
@@ -408,7 +408,7 @@ namespace Test_VelreFen_AudioMeasurements
         private Hashtable m_sequenceDescription;
         private Hashtable m_sequenceProperties;
         private Hashtable m_sequenceComments;
-        private Button helpButtton;
+        private Button helpButton;
         private TextBox textBox2;
         private Label currentTestPlanLab;
         private System.Windows.Forms.Timer dialogTimer;
@@ -522,7 +522,7 @@ namespace Test_VelreFen_AudioMeasurements
         /// <summary>
         /// Shows the help of the selected step, or of the action in use; the tabs call it on F1.
         /// </summary>
-        public void helpButtton_Click(object sender, EventArgs e)
+        public void helpButton_Click(object sender, EventArgs e)
         {
             if (e is HelpEventArgs)
             {
@@ -888,9 +888,9 @@ namespace Test_VelreFen_AudioMeasurements
             }
             else if (tab == m_measTab)
             {
-                controls = new Control[] { m_measTab.sectionCheck, m_measTab.measurmentsCheck, m_measTab.sweepCheck, m_measTab.impulseCheck,
+                controls = new Control[] { m_measTab.sectionCheck, m_measTab.measurementsCheck, m_measTab.sweepCheck, m_measTab.impulseCheck,
                     m_measTab.fftCheck, m_measTab.waveformCheck, m_measTab.pesqCheck, m_measTab.bargraphCheck, m_measTab.passfailCheck };
-                keys = new string[] { MEASSECTION_ID, MEASURMENTS_ID, SWEEP1_ID, IMPULSE_ID, FFT1_ID, WAVEFORM_ID, PESQ1_ID, BARGRAPH1_ID, PASSFAIL_ID };
+                keys = new string[] { MEASSECTION_ID, MEASUREMENTS_ID, SWEEP1_ID, IMPULSE_ID, FFT1_ID, WAVEFORM_ID, PESQ1_ID, BARGRAPH1_ID, PASSFAIL_ID };
                 description = m_measTab.setupTextbox;
             }
             else if (tab == m_paramsTab)

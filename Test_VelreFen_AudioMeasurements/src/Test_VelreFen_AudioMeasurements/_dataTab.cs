@@ -41,13 +41,13 @@ namespace Test_VelreFen_AudioMeasurements
         #region WindowsForms Methods
 
         /// <summary>
-        /// Called when [help button clicked].
+        /// Called when [help requested].
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="hlpevent">The HLPEVENT.</param>
-        private void _dataTab_HelpButtonClicked(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
+        private void _dataTab_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
         {
-            m_dialog.helpButtton_Click(sender, hlpevent);
+            m_dialog.helpButton_Click(sender, hlpevent);
         }
 
 

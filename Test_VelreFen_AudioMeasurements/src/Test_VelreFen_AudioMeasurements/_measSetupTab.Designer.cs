@@ -16,7 +16,7 @@ namespace Test_VelreFen_AudioMeasurements
             this.selectSetupButt = new Button();
             this.changeSettingsButt = new Button();
             this.sectionCheck = new CheckBox();
-            this.measurmentsCheck = new CheckBox();
+            this.measurementsCheck = new CheckBox();
             this.passfailCheck = new CheckBox();
             this.sweepCheck = new CheckBox();
             this.impulseCheck = new CheckBox();
@@ -55,11 +55,11 @@ namespace Test_VelreFen_AudioMeasurements
             this.sectionCheck.HelpRequested += new HelpEventHandler(this._measSetupTab_HelpRequested);
             this.groupBox1.Controls.Add(this.sectionCheck);
 
-            this.measurmentsCheck.Text = "Measurements";
-            this.measurmentsCheck.Location = new Point(15, 110);
-            this.measurmentsCheck.Size = new Size(130, 20);
-            this.measurmentsCheck.HelpRequested += new HelpEventHandler(this._measSetupTab_HelpRequested);
-            this.groupBox1.Controls.Add(this.measurmentsCheck);
+            this.measurementsCheck.Text = "Measurements";
+            this.measurementsCheck.Location = new Point(15, 110);
+            this.measurementsCheck.Size = new Size(130, 20);
+            this.measurementsCheck.HelpRequested += new HelpEventHandler(this._measSetupTab_HelpRequested);
+            this.groupBox1.Controls.Add(this.measurementsCheck);
 
             this.passfailCheck.Text = "Pass/fail";
             this.passfailCheck.Location = new Point(15, 135);

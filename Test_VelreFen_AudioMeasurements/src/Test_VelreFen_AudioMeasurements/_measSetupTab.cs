@@ -10,7 +10,7 @@ namespace Test_VelreFen_AudioMeasurements
     {
         private System.ComponentModel.IContainer components;
         public System.Windows.Forms.CheckBox passfailCheck;
-        public System.Windows.Forms.CheckBox measurmentsCheck;
+        public System.Windows.Forms.CheckBox measurementsCheck;
         public System.Windows.Forms.CheckBox sweepCheck;
         public System.Windows.Forms.Button changeSettingsButt;
         public System.Windows.Forms.CheckBox impulseCheck;
@@ -57,7 +57,7 @@ namespace Test_VelreFen_AudioMeasurements
         /// <param name="hlpevent">The HLPEVENT.</param>
         private void _measSetupTab_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
         {
-            m_dialog.helpButtton_Click(sender, hlpevent);
+            m_dialog.helpButton_Click(sender, hlpevent);
         }
 
         #endregion

@@ -202,7 +202,7 @@ namespace Test_VelreFen_AudioMeasurements
 
             foreach (ComboBox combo in new ComboBox[] { parameter1ValueTextbox, parameter2ValueTextbox, parameter3ValueTextbox, parameter4ValueTextbox })
             {
-                combo.Items.Add(SetupSequenceConfigurationDialog.SEQUQENCE_LOOP_VAR);
+                combo.Items.Add(SetupSequenceConfigurationDialog.SEQUENCE_LOOP_VAR);
             }
         }
 
@@ -231,7 +231,7 @@ namespace Test_VelreFen_AudioMeasurements
         /// <param name="hlpevent">The HLPEVENT.</param>
         private void _parametersTab_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
         {
-            m_dialog.helpButtton_Click(sender, hlpevent);
+            m_dialog.helpButton_Click(sender, hlpevent);
         }
 
 

@@ -85,7 +85,7 @@ namespace Test_VelreFen_AudioMeasurements
         /// <param name="hlpevent">The HLPEVENT.</param>
         private void _resultsTab_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
         {
-            m_dialog.helpButtton_Click(sender, hlpevent);
+            m_dialog.helpButton_Click(sender, hlpevent);
         }
 
         #endregion
