@@ -35,16 +35,14 @@ namespace ManagedAss
         {
             Debug.WriteLine("");
             // The result is always zero, whatever arguments are passed.
-            int result = 0;
-            return result;
+            return 0;
         }
 
         [DebuggerHidden]
         public static int X35()
         {
             Debug.WriteLine("");
-            int result = 0;
-            return result;
+            return 0;
         }
 
         /// <summary>
